@@ -148,7 +148,7 @@ namespace Com.Uhf.Api.Cls
 		protected R2000DataCmdReturn (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public R2000DataCmdReturn ()
+		public unsafe R2000DataCmdReturn ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have attached a Java object, in which case

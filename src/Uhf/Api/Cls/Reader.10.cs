@@ -6,7 +6,210 @@ namespace Com.Uhf.Api.Cls {
 	public partial class Reader : global::Java.Lang.Object {
 
 
+		[global::Android.Runtime.Register ("com/uhf/api/cls/Reader$READER_ERR", DoNotGenerateAcw=true)]
 		public sealed partial class READER_ERR : global::Java.Lang.Enum {
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='M6E_INIT_FAILED']"
+			[Register ("M6E_INIT_FAILED")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR M6eInitFailed {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("M6E_INIT_FAILED.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_CMD_FAILED_ERR']"
+			[Register ("MT_CMD_FAILED_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtCmdFailedErr {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_CMD_FAILED_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_CMD_NO_TAG_ERR']"
+			[Register ("MT_CMD_NO_TAG_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtCmdNoTagErr {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_CMD_NO_TAG_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_BY_FAILED_RESET_MODLUE']"
+			[Register ("MT_HARDWARE_ALERT_BY_FAILED_RESET_MODLUE")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertByFailedResetModlue {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_HARDWARE_ALERT_BY_FAILED_RESET_MODLUE.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_HIGH_TEMPERATURE']"
+			[Register ("MT_HARDWARE_ALERT_ERR_BY_HIGH_TEMPERATURE")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByHighTemperature {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_HARDWARE_ALERT_ERR_BY_HIGH_TEMPERATURE.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_HIGN_RETURN_LOSS']"
+			[Register ("MT_HARDWARE_ALERT_ERR_BY_HIGN_RETURN_LOSS")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByHignReturnLoss {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_HARDWARE_ALERT_ERR_BY_HIGN_RETURN_LOSS.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS']"
+			[Register ("MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByNoAntennas {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_READER_DOWN']"
+			[Register ("MT_HARDWARE_ALERT_ERR_BY_READER_DOWN")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByReaderDown {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_HARDWARE_ALERT_ERR_BY_READER_DOWN.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_TOO_MANY_RESET']"
+			[Register ("MT_HARDWARE_ALERT_ERR_BY_TOO_MANY_RESET")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByTooManyReset {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_HARDWARE_ALERT_ERR_BY_TOO_MANY_RESET.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_UNKNOWN_ERR']"
+			[Register ("MT_HARDWARE_ALERT_ERR_BY_UNKNOWN_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByUnknownErr {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_HARDWARE_ALERT_ERR_BY_UNKNOWN_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_INTERNAL_DEV_ERR']"
+			[Register ("MT_INTERNAL_DEV_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtInternalDevErr {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_INTERNAL_DEV_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_INVALID_PARA']"
+			[Register ("MT_INVALID_PARA")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtInvalidPara {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_INVALID_PARA.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_INVALID_READER_HANDLE']"
+			[Register ("MT_INVALID_READER_HANDLE")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtInvalidReaderHandle {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_INVALID_READER_HANDLE.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_IO_ERR']"
+			[Register ("MT_IO_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtIoErr {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_IO_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_JNI_INVALID_PARA']"
+			[Register ("MT_JNI_INVALID_PARA")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtJniInvalidPara {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_JNI_INVALID_PARA.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_M5E_FATAL_ERR']"
+			[Register ("MT_M5E_FATAL_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtM5eFatalErr {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_M5E_FATAL_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_MAX_ERR_NUM']"
+			[Register ("MT_MAX_ERR_NUM")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtMaxErrNum {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_MAX_ERR_NUM.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_MAX_INT_NUM']"
+			[Register ("MT_MAX_INT_NUM")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtMaxIntNum {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_MAX_INT_NUM.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OK_ERR']"
+			[Register ("MT_OK_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOkErr {
+				get {
+					// MT_OK_ERR is the success code. Compare results to it with Equals or Value,
+					// not by reference.
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_OK_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_EXECING']"
+			[Register ("MT_OP_EXECING")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOpExecing {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_OP_EXECING.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_INVALID']"
+			[Register ("MT_OP_INVALID")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOpInvalid {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_OP_INVALID.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_NOT_SUPPORTED']"
+			[Register ("MT_OP_NOT_SUPPORTED")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOpNotSupported {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_OP_NOT_SUPPORTED.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OTHER_ERR']"
+			[Register ("MT_OTHER_ERR")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOtherErr {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_OTHER_ERR.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_TEST_DEV_FAULT_1']"
+			[Register ("MT_TEST_DEV_FAULT_1")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtTestDevFault1 {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_TEST_DEV_FAULT_1.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_TEST_DEV_FAULT_2']"
+			[Register ("MT_TEST_DEV_FAULT_2")]
+			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtTestDevFault2 {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (_members.StaticFields.GetObjectValue ("MT_TEST_DEV_FAULT_2.Lcom/uhf/api/cls/Reader$READER_ERR;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_TEST_DEV_FAULT_3']"
 			[Register ("MT_TEST_DEV_FAULT_3")]
@@ -738,6 +941,120 @@ namespace Com.Uhf.Api.Cls {
 					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol> (_members.StaticFields.GetObjectValue ("SL_TAG_PROTOCOL_IPX64.Lcom/uhf/api/cls/Reader$SL_TagProtocol;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_ISO180006B']"
+			[Register ("SL_TAG_PROTOCOL_ISO180006B")]
+			public static global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol SlTagProtocolIso180006b {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol> (_members.StaticFields.GetObjectValue ("SL_TAG_PROTOCOL_ISO180006B.Lcom/uhf/api/cls/Reader$SL_TagProtocol;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_ISO180006B_UCODE']"
+			[Register ("SL_TAG_PROTOCOL_ISO180006B_UCODE")]
+			public static global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol SlTagProtocolIso180006bUcode {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol> (_members.StaticFields.GetObjectValue ("SL_TAG_PROTOCOL_ISO180006B_UCODE.Lcom/uhf/api/cls/Reader$SL_TagProtocol;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_NONE']"
+			[Register ("SL_TAG_PROTOCOL_NONE")]
+			public static global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol SlTagProtocolNone {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol> (_members.StaticFields.GetObjectValue ("SL_TAG_PROTOCOL_NONE.Lcom/uhf/api/cls/Reader$SL_TagProtocol;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			internal new static IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			/// <summary>
+			/// This wraps an existing Java constant only.
+			/// </summary>
+			internal SL_TagProtocol (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Performance", "CA1810",
+			    Justification = "Explicitly cached to avoid triggering type initialization.")]
+			static readonly JniPeerMembers _members =
+			    new XAPeerMembers ("com/uhf/api/cls/Reader$SL_TagProtocol", typeof (SL_TagProtocol));
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='value' and count(parameter)=0]"
+			[Register ("value", "()I", "")]
+			public unsafe int Value ()
+			{
+				try {
+					// This gives the numeric protocol code.
+					int __rm = _members.InstanceMethods.InvokeAbstractInt32Method ("value.()I", this, null);
+					return __rm;
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("valueOf", "(I)Lcom/uhf/api/cls/Reader$SL_TagProtocol;", "")]
+			public static unsafe global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol ValueOf (int value)
+			{
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					// The numeric code is mapped to a constant by Java.
+					__args [0] = new JniArgumentValue (value);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/uhf/api/cls/Reader$SL_TagProtocol;", __args);
+					// A null result becomes null.
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/uhf/api/cls/Reader$SL_TagProtocol;", "")]
+			public static unsafe global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol ValueOf (string name)
+			{
+				IntPtr native_name = JNIEnv.NewString (name);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_name);
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/Reader$SL_TagProtocol;", __args);
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+					// Freed on every path.
+					JNIEnv.DeleteLocalRef (native_name);
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='values' and count(parameter)=0]"
+			[Register ("values", "()[Lcom/uhf/api/cls/Reader$SL_TagProtocol;", "")]
+			public static unsafe global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol[] Values ()
+			{
+				try {
+					var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/uhf/api/cls/Reader$SL_TagProtocol;", null);
+					// This returns a managed copy of all protocol constants.
+					return (global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol));
+				} finally {
+				}
+			}
+
 		}
 	}
 }

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Uhf.Api.Cls;
 
-[global::Android.Runtime.Register ("com/uhf/api/cls/Reader", DoNotGenerateAcw=true)]
 public partial class Reader : global::Java.Lang.Object {
 #pragma warning disable 0169
 	static Delegate GetTagInventory_Raw_arrayIISarrayIHandler ()

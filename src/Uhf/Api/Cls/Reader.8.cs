@@ -4,7 +4,142 @@ using Java.Interop;
 
 namespace Com.Uhf.Api.Cls {
 	partial class Reader {
+		[global::Android.Runtime.Register ("com/uhf/api/cls/Reader$Lock_Type", DoNotGenerateAcw=true)]
 		public sealed partial class Lock_Type : global::Java.Lang.Enum {
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_LOCK']"
+			[Register ("ACCESS_PASSWD_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type AccessPasswdLock {
+				get {
+					// Permanent-lock constants name an irreversible tag operation; the name, not
+					// this wrapper, sets what the reader sends.
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("ACCESS_PASSWD_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_PERM_LOCK']"
+			[Register ("ACCESS_PASSWD_PERM_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type AccessPasswdPermLock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("ACCESS_PASSWD_PERM_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_UNLOCK']"
+			[Register ("ACCESS_PASSWD_UNLOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type AccessPasswdUnlock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("ACCESS_PASSWD_UNLOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK1_LOCK']"
+			[Register ("BANK1_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank1Lock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK1_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK1_PERM_LOCK']"
+			[Register ("BANK1_PERM_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank1PermLock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK1_PERM_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK1_UNLOCK']"
+			[Register ("BANK1_UNLOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank1Unlock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK1_UNLOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK2_LOCK']"
+			[Register ("BANK2_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank2Lock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK2_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK2_PERM_LOCK']"
+			[Register ("BANK2_PERM_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank2PermLock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK2_PERM_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK2_UNLOCK']"
+			[Register ("BANK2_UNLOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank2Unlock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK2_UNLOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK3_LOCK']"
+			[Register ("BANK3_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank3Lock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK3_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK3_PERM_LOCK']"
+			[Register ("BANK3_PERM_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank3PermLock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK3_PERM_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK3_UNLOCK']"
+			[Register ("BANK3_UNLOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank3Unlock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("BANK3_UNLOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_LOCK']"
+			[Register ("KILL_PASSWORD_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type KillPasswordLock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("KILL_PASSWORD_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_PERM_LOCK']"
+			[Register ("KILL_PASSWORD_PERM_LOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type KillPasswordPermLock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("KILL_PASSWORD_PERM_LOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_UNLOCK']"
+			[Register ("KILL_PASSWORD_UNLOCK")]
+			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type KillPasswordUnlock {
+				get {
+					return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.Lock_Type> (_members.StaticFields.GetObjectValue ("KILL_PASSWORD_UNLOCK.Lcom/uhf/api/cls/Reader$Lock_Type;").Handle, JniHandleOwnership.TransferLocalRef);
+				}
+			}
+
+			internal new static IntPtr class_ref {
+				get {
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
 			/// <summary>
 			/// Wraps an existing Java reference; transfer says whether this peer takes over the
 			/// local reference or only copies it.
