@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Uhf.Api.Cls {
 	public partial class Reader : global::Java.Lang.Object {
