@@ -732,6 +732,43 @@ namespace Com.Uhf.Api.Cls
 		[Register ("com/uhf/api/cls/Reader$deviceVersion", DoNotGenerateAcw = true)]
 		public partial class DeviceVersion : Java.Lang.Object
 		{
+			static readonly JniPeerMembers _members = new XAPeerMembers("com/uhf/api/cls/Reader$deviceVersion", typeof (DeviceVersion));
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			public override JniPeerMembers JniPeerMembers => _members;
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			protected override IntPtr ThresholdClass {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+			protected DeviceVersion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register (".ctor", "(Lcom/uhf/api/cls/Reader;)V", "")]
+			public unsafe DeviceVersion (global::Com.Uhf.Api.Cls.Reader __self) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				string __id = "(L" + global::Android.Runtime.JNIEnv.GetJniName (((object) this).GetType ().DeclaringType) + ";)V";
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((__self == null) ? IntPtr.Zero : __self.Handle);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+				} finally {
+					GC.KeepAlive (__self);
+				}
+			}
+
 			[Register ("hardwareVer")]
 			public string HardwareVer {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.deviceVersion']/field[@name='hardwareVer']"
