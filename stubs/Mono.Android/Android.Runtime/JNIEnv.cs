@@ -22,7 +22,9 @@ namespace Android.Runtime
             var array = (Array?)JavaVM.ToObject(array_ptr);
             if (array == null)
                 return null;
-            var type = element_type ?? (array.GetType().GetElementType()!.IsPrimitive ? array.GetType().GetElementType()! : typeof(Java.Lang.Object));
+            var type = element_type ?? array.GetType().GetElementType()!;
+            if (!type.IsPrimitive && type != typeof(string) && !typeof(IJavaObject).IsAssignableFrom(type))
+                type = typeof(Java.Lang.Object);
             var copy = Array.CreateInstance(type, array.Length);
             for (int i = 0; i < array.Length; i++)
                 copy.SetValue(JavaVM.ToManaged(array.GetValue(i), type), i);
