@@ -113,14 +113,13 @@ namespace com.uhf.api.cls
             public HardwareDetails(Reader r) { }
         }
 
-        // One Gen2 select: bank, start bit, bit count and mask; isInvert selects the tags that do not match.
+        // One Gen2 select: bank, start bit, bit count and mask.
         public class TagSelector_ST
         {
             public int bank;
-            public int startaddr;
+            public int bitaddr;
             public int bitlen;
-            public byte[] maskdata;
-            public bool isInvert;
+            public byte[] mask;
             public TagSelector_ST(Reader r) { }
         }
 
