@@ -5,6 +5,7 @@
 // lengths in bits; a password is 4 bytes, most significant first.
 using System;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using static com.uhf.api.cls.Reader.READER_ERR;
 
 namespace com.uhf.api.cls
@@ -40,14 +41,29 @@ namespace com.uhf.api.cls
         internal static uint? Pwd(byte[] p) =>
             p != null && p.Length == 4 ? (uint)(p[0] << 24 | p[1] << 16 | p[2] << 8 | p[3]) : null;
 
-        // Copies the public fields (arrays as copies); from null: clears them.
+        // A copy of a value as the module keeps it: arrays and data objects copied through, enum constants
+        // and strings as they are.
+        static object Copy(object v)
+        {
+            if (v is Array a)
+            {
+                var c = (Array)a.Clone();
+                for (int i = 0; !a.GetType().GetElementType().IsPrimitive && i < a.Length; i++)
+                    c.SetValue(Copy(a.GetValue(i)), i);
+                return c;
+            }
+            if (v == null || v is string || v.GetType().IsPrimitive || v.GetType().BaseType.IsGenericType)
+                return v;
+            var o = RuntimeHelpers.GetUninitializedObject(v.GetType());
+            CopyFields(v, o);
+            return o;
+        }
+
+        // Copies the public fields of from into to; from null: clears them.
         static void CopyFields(object from, object to)
         {
             foreach (var f in to.GetType().GetFields())
-            {
-                var v = from == null ? null : f.GetValue(from);
-                f.SetValue(to, v is Array a ? a.Clone() : v ?? (f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null));
-            }
+                f.SetValue(to, from != null ? Copy(f.GetValue(from)) : f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
         }
 
         // The first antcnt antennas of ants, or null when that is no list of the module's antenna ports.
@@ -260,7 +276,7 @@ namespace com.uhf.api.cls
             if (val == null)
                 module.Params.Remove(name);
             else
-                module.Params[name] = val;
+                module.Params[name] = Copy(val);
             return MT_OK_ERR;
         }
 
