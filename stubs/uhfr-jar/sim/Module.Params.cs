@@ -9,16 +9,13 @@ namespace sim
 {
     public partial class Module
     {
-        public const int AntPorts = 4;                     // antenna ports of the module
         public const int MinPower = 500, MaxPower = 3300;  // RF power limits, in 0.01 dBm
         public const int HopTableCnt = 50;                 // most frequencies in a hop table
-        public const int MaxInvPotlsCnt = 6;               // most protocols in one inventory
-        public const int MaxIpStrLen = 16;                 // longest IP address string, with its NUL
         const string Custom = "MTR_PARAM_CUSTOM.";         // custom parameters: this prefix + their name
 
-        // The antennas with something connected: UHFR_ANTS (e.g. "1,2"), else every port.
-        public readonly int[] ConnectedAnts = (Environment.GetEnvironmentVariable("UHFR_ANTS") ?? "1,2,3,4")
-            .Split(',', StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+        // The antenna ports with an antenna plugged in: those named in UHFR_ANTS (e.g. "1,3"), else every port.
+        readonly int[] plugged = Environment.GetEnvironmentVariable("UHFR_ANTS")?.Split(',').Select(int.Parse).ToArray();
+        public int[] ConnectedAnts => Enumerable.Range(1, AntCount).Where(a => plugged == null || plugged.Contains(a)).ToArray();
 
         // The settings inventory uses.
         public int[] ReadPower => ((int[][])Get("MTR_PARAM_RF_ANTPOWER"))[0];    // per antenna (index ant-1)
@@ -56,7 +53,7 @@ namespace sim
         // A setting's value (int, int[], string, string[], byte[] or int[][] by key), or null for no such key.
         public object Get(string name) => Params.TryGetValue(name, out var v) ? v : name switch
         {
-            "MTR_PARAM_RF_ANTPOWER" => new[] { Enumerable.Repeat(3000, AntPorts).ToArray(), Enumerable.Repeat(3000, AntPorts).ToArray() },
+            "MTR_PARAM_RF_ANTPOWER" => new[] { Enumerable.Repeat(3000, AntCount).ToArray(), Enumerable.Repeat(3000, AntCount).ToArray() },
             "MTR_PARAM_RF_MAXPOWER" => MaxPower,
             "MTR_PARAM_RF_MINPOWER" => MinPower,
             "MTR_PARAM_FREQUENCY_REGION" => "RG_NA",
@@ -65,7 +62,8 @@ namespace sim
             "MTR_PARAM_POTL_SUPPORTEDPROTOCOLS" => Protocols,
             "MTR_PARAM_TAG_INVPOTL" => new[] { Protocols[0] },
             "MTR_PARAM_READER_CONN_ANTS" => ConnectedAnts,
-            "MTR_PARAM_READER_AVAILABLE_ANTPORTS" => AntPorts,
+            "MTR_PARAM_READER_AVAILABLE_ANTPORTS" => AntCount,
+            "MTR_PARAM_READER_VERSION" => HardwareVer,
             "MTR_PARAM_RF_TEMPERATURE" => 25 + ReadPower.Max() / 300,
             "MTR_PARAM_READER_IP" => new[] { "0.0.0.0", "255.255.255.0", "0.0.0.0" },
             Custom + "FastID" => new byte[] { 0 },
@@ -87,8 +85,8 @@ namespace sim
                 ("MTR_PARAM_FREQUENCY_REGION", string r) => Bands.ContainsKey(r),
                 ("MTR_PARAM_FREQUENCY_HOPTABLE", int[] t) => t.Length > 0 && t.Length <= HopTableCnt
                     && t.All(Band((string)Get("MTR_PARAM_FREQUENCY_REGION")).Contains),
-                ("MTR_PARAM_TAG_INVPOTL", string[] p) => p.Length > 0 && p.Length <= MaxInvPotlsCnt && p.All(Protocols.Contains),
-                ("MTR_PARAM_READER_IP", string[] ip) => ip.All(a => a.Length < MaxIpStrLen && a.Split('.').Length == 4
+                ("MTR_PARAM_TAG_INVPOTL", string[] p) => p.Length > 0 && p.Length <= com.uhf.api.cls.Reader.MAXINVPOTLSCNT && p.All(Protocols.Contains),
+                ("MTR_PARAM_READER_IP", string[] ip) => ip.All(a => a.Length < com.uhf.api.cls.Reader.MAXIPSTRLEN && a.Split('.').Length == 4
                     && a.Split('.').All(b => byte.TryParse(b, out _))),
                 (Custom + "FastID", byte[] b) => b.Length == 1 && b[0] <= 1,
                 (_, int i) => Ints.TryGetValue(name, out var p) && i >= p.Min && i <= p.Max,
@@ -108,7 +106,7 @@ namespace sim
             var p = ((int[][])Get("MTR_PARAM_RF_ANTPOWER")).Select(a => (int[])a.Clone()).ToArray();
             foreach (var c in changes)
             {
-                if (c.Ant < 1 || c.Ant > AntPorts)
+                if (c.Ant < 1 || c.Ant > AntCount)
                     return null;
                 p[0][c.Ant - 1] = c.Read;
                 p[1][c.Ant - 1] = c.Write;
