@@ -38,7 +38,7 @@ namespace sim
         static readonly Dictionary<string, (int Def, int Min, int Max)> Ints = new()
         {
             ["MTR_PARAM_RF_HOPTIME"] = (200, 1, 65535), ["MTR_PARAM_RF_LBT_ENABLE"] = (0, 0, 1),
-            ["MTR_PARAM_POTL_GEN2_SESSION"] = (0, 0, 3), ["MTR_PARAM_POTL_GEN2_Q"] = (-1, -1, 15),
+            ["MTR_PARAM_POTL_GEN2_SESSION"] = (0, 0, 3), ["MTR_PARAM_POTL_GEN2_Q"] = (4, 0, 15),
             ["MTR_PARAM_POTL_GEN2_TARGET"] = (0, 0, 3), ["MTR_PARAM_POTL_GEN2_BLF"] = (250, 40, 640),
             ["MTR_PARAM_POTL_GEN2_TARI"] = (0, 0, 2), ["MTR_PARAM_POTL_GEN2_TAGENCODING"] = (2, 0, 3),
             ["MTR_PARAM_POTL_GEN2_MAXEPCLEN"] = (496, 96, 496), ["MTR_PARAM_POTL_GEN2_WRITEMODE"] = (0, 0, 1),

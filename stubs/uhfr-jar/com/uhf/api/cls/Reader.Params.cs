@@ -96,7 +96,7 @@ namespace com.uhf.api.cls
                         || w.power > sim.Module.MaxPower || table == null)
                         return false;
                     w.frecount = table.Length;
-                    w.vswrs = table.Select(f => new FrequencyVSWR(this) { frequency = f, vswr = (float)module.Vswr(w.andid, f) }).ToArray();
+                    w.vswrs = table.Select(f => new FrequencyVSWR(this) { frequency = f, vswr = module.Vswr(w.andid, f) }).ToArray();
                     return true;
                 case Reader_Ip ip when v is string[] s:
                     (ip.ip, ip.mask, ip.gateway) = (Ascii(s[0]), Ascii(s[1]), Ascii(s[2]));

@@ -135,7 +135,7 @@ namespace com.uhf.api.cls
         public class FrequencyVSWR
         {
             public int frequency;
-            public float vswr;
+            public double vswr;
             public FrequencyVSWR(Reader r) { }
         }
 
