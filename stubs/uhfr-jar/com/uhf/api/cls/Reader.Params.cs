@@ -15,9 +15,11 @@ namespace com.uhf.api.cls
         public READER_ERR ParamSet(Mtr_Param key, object val)
         {
             var err = TagParamSet(key, val) ?? Check(val);
+            if (err != READER_ERR.MT_OK_ERR)
+                return err;
             var name = ParamName(key, val);
-            if (err != READER_ERR.MT_OK_ERR || name == null || module.Get(name) == null)
-                return err != READER_ERR.MT_OK_ERR ? err : Fail(READER_ERR.MT_INVALID_PARA, "no such setting: " + name);
+            if (name == null || module.Get(name) == null)
+                return Fail(READER_ERR.MT_INVALID_PARA, "no such setting: " + name);
             if (sim.Module.ReadOnly(name))
                 return Fail(READER_ERR.MT_OP_NOT_SUPPORTED, name + " is read only");
             if (val is Default_Param d && d.isdefault)
