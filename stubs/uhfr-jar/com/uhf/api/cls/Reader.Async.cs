@@ -1,0 +1,393 @@
+// Stand-in for the maker's com.uhf.api.cls.Reader, reading that goes on while the app does: polled
+// (AsyncStartReading*, AsyncGetTagCount, AsyncGetNextTag, AsyncStopReading*, the IT_* tuning), pushed to
+// listeners (StartReading with BackReadOption, StopReading, the four listener lists), GPIO (GetGPI,
+// GetGPIEx, SetGPO) and GPI-triggered background reading. The reading runs on the simulated module's
+// thread (sim/Module.Async.cs).
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+
+namespace com.uhf.api.cls
+{
+    public partial class Reader
+    {
+        // Milliseconds of one polled read round unless an IT mode's cycle field sets it; between GPI polls.
+        const int AsyncCycle = 50, GpiPoll = 10;
+        // All of TagMetaFlags in an AsyncStartReading option (bit 0 ReadCnt, 1 RSSI, 2 AntennaID,
+        // 3 Frequency, 4 TimeStamp, 5 Res, 6 EmbededData).
+        internal const int AllMeta = 0x7F;
+
+        // Tags the polled reading read and the app has not fetched yet, and the error it last met.
+        readonly List<TAGINFO> asyncTags = new List<TAGINFO>();
+        READER_ERR asyncErr;
+        int dutycycle = 100;
+
+        static readonly string[] itCt = { "IT_CT_step_init", "IT_CT_M1_STEP1", "IT_CT_M1_TESTFORDJ_STEP1",
+            "IT_CT_m1_cycle", "IT_CT_m1_keep", "IT_CT_m1_toma", "IT_CT_m2_cycle", "IT_CT_m2_keepcount",
+            "IT_CT_m2_toma", "IT_CT_m2_tomc", "IT_CT_m3_cycleread", "IT_CT_m3_cyclestop", "IT_CT_m3_toma" };
+        static readonly string[] itE7 = { "IT_E7_M1_STEP1", "IT_E7_m1_cycle", "IT_E7_m1_cycle2", "IT_E7_m1_cycle3",
+            "IT_E7_ctagcount", "IT_E7_ctagcount2", "IT_E7_ctagcount3", "IT_E7_rfm" };
+        static readonly string[] itS2 = { "IT_S2_M1_STEP1", "IT_S2_m1_cycle", "IT_S2_m1_cycle2",
+            "IT_S2_ctagcount", "IT_S2_ctagcount2" };
+
+        public READER_ERR AsyncStartReading(int[] ants, int antcnt, int option) =>
+            AsyncStart(ants, antcnt, option, null, AsyncCycle);
+
+        // bdata: only tags whose EPC begins with these bytes are kept.
+        public READER_ERR AsyncStartReadingEx(int[] ants, int antcnt, int option, byte[] bdata) =>
+            AsyncStart(ants, antcnt, option, bdata, AsyncCycle);
+
+        public READER_ERR AsyncStartReading_IT(IT_MODE it_mode, int[] ants, int antcnt, int option) =>
+            ItFields(it_mode) == null ? READER_ERR.MT_INVALID_PARA : AsyncStart(ants, antcnt, option, null, Cycle(ItFields(it_mode)));
+
+        public READER_ERR AsyncStartReading_IT_CT(int[] ants, int antcnt, int option) =>
+            AsyncStart(ants, antcnt, option, null, Cycle(itCt));
+
+        public READER_ERR AsyncStopReading() => StopThread();
+        public READER_ERR AsyncStopReadingEx() => StopThread();
+        public READER_ERR AsyncStopReading_IT() => StopThread();
+        public READER_ERR AsyncStopReading_IT_CT() => StopThread();
+
+        // The number of tags read and not fetched yet, or the error the reading met since the last poll.
+        public READER_ERR AsyncGetTagCount(int[] tagcnt)
+        {
+            if (module == null)
+                return READER_ERR.MT_INVALID_READER_HANDLE;
+            if (tagcnt == null || tagcnt.Length < 1)
+                return READER_ERR.MT_INVALID_PARA;
+            lock (asyncTags)
+            {
+                var err = asyncErr ?? READER_ERR.MT_OK_ERR;
+                asyncErr = null;
+                tagcnt[0] = asyncTags.Count;
+                return err;
+            }
+        }
+
+        // Hands over the next tag read (and forgets it).
+        public READER_ERR AsyncGetNextTag(TAGINFO TI)
+        {
+            if (module == null)
+                return READER_ERR.MT_INVALID_READER_HANDLE;
+            if (TI == null)
+                return READER_ERR.MT_INVALID_PARA;
+            lock (asyncTags)
+            {
+                if (asyncTags.Count == 0)
+                    return READER_ERR.MT_CMD_NO_TAG_ERR;
+                CopyTag(asyncTags[0], TI);
+                asyncTags.RemoveAt(0);
+                return READER_ERR.MT_OK_ERR;
+            }
+        }
+
+        // Sets the fields of an IT mode, in the order of its list above, from Integers.
+        public bool Set_IT_Params(IT_MODE it_mode, object[] objs)
+        {
+            var names = ItFields(it_mode);
+            if (names == null || objs == null || objs.Length != names.Length || !objs.All(o => o is int))
+                return false;
+            for (int i = 0; i < names.Length; i++)
+                typeof(Reader).GetField(names[i]).SetValue(this, objs[i]);
+            return true;
+        }
+
+        public void Reset_IT()
+        {
+            foreach (var name in itCt.Concat(itE7).Concat(itS2))
+                typeof(Reader).GetField(name).SetValue(this, 0);
+        }
+
+        public void Reset_IT_CT()
+        {
+            foreach (var name in itCt)
+                typeof(Reader).GetField(name).SetValue(this, 0);
+        }
+
+        // Percent of each polled cycle the module reads; the rest it rests (1..100, others are ignored).
+        public void Setdutycycle(int option)
+        {
+            if (option >= 1 && option <= 100)
+                dutycycle = option;
+        }
+
+        string[] ItFields(IT_MODE mode) =>
+            mode == null ? null : mode.name().Contains("CT") ? itCt : mode.name().Contains("E7") ? itE7 : mode.name().Contains("S2") ? itS2 : null;
+
+        // A mode's read cycle in ms: its m1_cycle field, or the default while that is 0.
+        int Cycle(string[] names)
+        {
+            var v = (int)typeof(Reader).GetField(names.First(n => n.EndsWith("m1_cycle"))).GetValue(this);
+            return v > 0 ? v : AsyncCycle;
+        }
+
+        READER_ERR AsyncStart(int[] ants, int antcnt, int option, byte[] prefix, int cycle)
+        {
+            var err = CheckStart(ants, antcnt);
+            if (err != null)
+                return err;
+            lock (asyncTags)
+            {
+                asyncTags.Clear();
+                asyncErr = null;
+            }
+            var use = ants.Take(antcnt).ToArray();
+            int duty = dutycycle;
+            return Begin(token =>
+            {
+                do
+                {
+                    var got = new List<TAGINFO>();
+                    var e = Round(use, option, got);
+                    lock (asyncTags)
+                    {
+                        if (e != READER_ERR.MT_OK_ERR)
+                            asyncErr = e;
+                        foreach (var t in got.Where(t => prefix == null || t.EpcId.Take(t.Epclen).Take(prefix.Length).SequenceEqual(prefix)))
+                            Merge(t);
+                    }
+                } while (!sim.Module.Wait(token, cycle * 100 / duty));
+            });
+        }
+
+        // A tag read again adds to the read count of the one not fetched yet.
+        void Merge(TAGINFO t)
+        {
+            var old = asyncTags.Find(o => o.Epclen == t.Epclen && o.EpcId.Take(o.Epclen).SequenceEqual(t.EpcId.Take(t.Epclen)));
+            if (old == null)
+                asyncTags.Add(t);
+            else
+                old.ReadCnt += t.ReadCnt;
+        }
+
+        public READER_ERR StartReading(int[] ants, int antcnt, BackReadOption pBRO)
+        {
+            var err = CheckStart(ants, antcnt);
+            if (err != null)
+                return err;
+            if (pBRO == null || pBRO.ReadDuration < 0 || pBRO.ReadInterval < 0
+                || pBRO.IsFastRead && (pBRO.FastReadDutyRation < 1 || pBRO.FastReadDutyRation > 100))
+                return READER_ERR.MT_INVALID_PARA;
+            var trig = pBRO.IsGPITrigger ? pBRO.GpiTrigger : null;
+            var type = trig?.TriggerType;
+            var on1 = Levels(trig?.GpiTrigger1States);
+            var on2 = Levels(trig?.GpiTrigger2States);
+            if (pBRO.IsGPITrigger && (type == null || type == GpiTrigger_Type.GPITRIGGER_NONE || on1 == null
+                || on2 == null && type != GpiTrigger_Type.GPITRIGGER_TRI1START_TIMEOUTSTOP || trig.StopTriggerTimeout < 0))
+                return READER_ERR.MT_INVALID_PARA;
+            // The option is taken as it is now: the app may change its object while the module reads.
+            var use = ants.Take(antcnt).ToArray();
+            int duration = pBRO.ReadDuration;
+            int rest = pBRO.IsFastRead ? duration * (100 - pBRO.FastReadDutyRation) / pBRO.FastReadDutyRation : pBRO.ReadInterval;
+            var meta = pBRO.TMFlags == null ? AllMeta : Meta(pBRO.TMFlags);
+            int timeout = trig?.StopTriggerTimeout ?? 0;
+            void Rounds(CancellationToken token)
+            {
+                if (sim.Module.Wait(token, duration))
+                    return;
+                var got = new List<TAGINFO>();
+                var e = Round(use, meta, got);
+                if (e != READER_ERR.MT_OK_ERR)
+                    Tell(readExceptionListeners, l => ((ReadExceptionListener)l).tagReadException(this, e));
+                else if (got.Count > 0)
+                    Tell(readListeners, l => ((ReadListener)l).tagRead(this, got.ToArray()));
+                sim.Module.Wait(token, rest);
+            }
+            if (trig == null)
+                return Begin(token => { while (!token.IsCancellationRequested) Rounds(token); });
+            return Begin(token => GpiTriggered(token, type, on1, on2, timeout, Rounds));
+        }
+
+        public READER_ERR StopReading() => StopThread();
+
+        // Waits for the start trigger (GPI levels becoming those of GpiTrigger1States, or of either set),
+        // reads until the stop trigger (levels becoming those of GpiTrigger2States) or the timeout, and
+        // waits again; tells the GPI trigger listeners each trigger and the boundary listeners each start
+        // and stop with its reason.
+        void GpiTriggered(CancellationToken token, GpiTrigger_Type type, int[] on1, int[] on2, int timeout, Action<CancellationToken> rounds)
+        {
+            var state = BackReadGpiTriState.BackReadGpi_WaitStart;
+            bool was1 = false, was2 = false;
+            var since = new Stopwatch();
+            while (!token.IsCancellationRequested)
+            {
+                bool is1 = Match(on1), is2 = Match(on2);
+                bool up1 = is1 && !was1, up2 = is2 && !was2;
+                was1 = is1;
+                was2 = is2;
+                if (state == BackReadGpiTriState.BackReadGpi_WaitStart
+                    && (up1 || up2 && type == GpiTrigger_Type.GPITRIGGER_TRI1ORTRI2START_TIMEOUTSTOP))
+                {
+                    Triggered(state);
+                    Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StartInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByGpi);
+                    state = type == GpiTrigger_Type.GPITRIGGER_TRI1START_TRI2STOP
+                        ? BackReadGpiTriState.BackReadGpi_WaitStop : BackReadGpiTriState.BackReadGpi_WaitTimeout;
+                    since.Restart();
+                }
+                else if (state == BackReadGpiTriState.BackReadGpi_WaitStop && up2)
+                {
+                    Triggered(state);
+                    Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StopInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByGpi);
+                    state = BackReadGpiTriState.BackReadGpi_WaitStart;
+                }
+                else if (state == BackReadGpiTriState.BackReadGpi_WaitTimeout && since.ElapsedMilliseconds >= timeout)
+                {
+                    Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StopInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByTimeout);
+                    state = BackReadGpiTriState.BackReadGpi_WaitStart;
+                }
+                if (state == BackReadGpiTriState.BackReadGpi_WaitStart)
+                    sim.Module.Wait(token, GpiPoll);
+                else
+                    rounds(token);
+            }
+            if (state != BackReadGpiTriState.BackReadGpi_WaitStart)
+                Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StopInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_None);
+        }
+
+        void Triggered(BackReadGpiTriState state)
+        {
+            var gpi = new GpiInfo_ST();
+            FillGpis(gpi);
+            Tell(gpitriListener, l => ((GpiTriggerListener)l).GpiTrigger(this, gpi, state.value()));
+        }
+
+        void Boundary(GpiTriggerBoundaryType type, GpiTriggerBoundaryReasonType reason) =>
+            Tell(gpitriboundListener, l => ((GpiTriggerBoundaryListener)l).GpiTriggerBoundary(this, type, reason));
+
+        // The GPI levels a GpiInfo_ST asks for, by GPI number (-1: not asked); null if it names no GPI
+        // or one the module does not have.
+        int[] Levels(GpiInfo_ST g)
+        {
+            if (g?.gpiStats == null || g.gpiCount < 1 || g.gpiCount > g.gpiStats.Length)
+                return null;
+            var levels = Enumerable.Repeat(-1, sim.Module.GpioCount + 1).ToArray();
+            foreach (var s in g.gpiStats.Take(g.gpiCount))
+            {
+                if (s == null || s.GpiId < 1 || s.GpiId > sim.Module.GpioCount || s.State != 0 && s.State != 1)
+                    return null;
+                levels[s.GpiId] = s.State;
+            }
+            return levels;
+        }
+
+        bool Match(int[] levels) =>
+            levels != null && module != null && module.GpiIds.All(id => levels[id] < 0 || levels[id] == module.Gpi(id));
+
+        void FillGpis(GpiInfo_ST g)
+        {
+            g.gpiStats = module.GpiIds.Select(id => new GpiState_ST { GpiId = id, State = module.Gpi(id) }).ToArray();
+            g.gpiCount = g.gpiStats.Length;
+        }
+
+        public READER_ERR GetGPI(int gpoid, int[] val)
+        {
+            if (module == null)
+                return READER_ERR.MT_INVALID_READER_HANDLE;
+            if (val == null || val.Length < 1 || module.Gpi(gpoid) < 0)
+                return READER_ERR.MT_INVALID_PARA;
+            val[0] = module.Gpi(gpoid);
+            return READER_ERR.MT_OK_ERR;
+        }
+
+        public READER_ERR GetGPIEx(GpiInfo_ST gpist)
+        {
+            if (module == null)
+                return READER_ERR.MT_INVALID_READER_HANDLE;
+            if (gpist == null)
+                return READER_ERR.MT_INVALID_PARA;
+            FillGpis(gpist);
+            return READER_ERR.MT_OK_ERR;
+        }
+
+        public READER_ERR SetGPO(int gpoid, int val) =>
+            module == null ? READER_ERR.MT_INVALID_READER_HANDLE
+            : module.SetGpo(gpoid, val) ? READER_ERR.MT_OK_ERR : READER_ERR.MT_INVALID_PARA;
+
+        public void addReadListener(ReadListener listener) => Add(readListeners, listener);
+        public void removeReadListener(ReadListener listener) => Remove(readListeners, listener);
+        public void addReadExceptionListener(ReadExceptionListener listener) => Add(readExceptionListeners, listener);
+        public void removeReadExceptionListener(ReadExceptionListener listener) => Remove(readExceptionListeners, listener);
+        public void addGpiTriggerListener(GpiTriggerListener listener) => Add(gpitriListener, listener);
+        public void removeGpiTriggerListener(GpiTriggerListener listener) => Remove(gpitriListener, listener);
+        public void addGpiTriggerBoundaryListener(GpiTriggerBoundaryListener listener) => Add(gpitriboundListener, listener);
+        public void removeGpiTriggerBoundaryListener(GpiTriggerBoundaryListener listener) => Remove(gpitriboundListener, listener);
+
+        static void Add(List<object> list, object listener)
+        {
+            lock (list)
+                list.Add(listener);
+        }
+
+        static void Remove(List<object> list, object listener)
+        {
+            lock (list)
+                list.Remove(listener);
+        }
+
+        // Calls each listener of the list as it is now.
+        static void Tell(List<object> list, Action<object> call)
+        {
+            object[] now;
+            lock (list)
+                now = list.ToArray();
+            foreach (var l in now)
+                call(l);
+        }
+
+        READER_ERR CheckStart(int[] ants, int antcnt)
+        {
+            if (module == null)
+                return READER_ERR.MT_INVALID_READER_HANDLE;
+            if (ants == null || antcnt < 1 || antcnt > ants.Length)
+                return READER_ERR.MT_INVALID_PARA;
+            return module.Reading ? READER_ERR.MT_OP_EXECING : null;
+        }
+
+        // Runs body on the module's reading thread.
+        READER_ERR Begin(Action<CancellationToken> body) =>
+            module.StartReading(body) ? READER_ERR.MT_OK_ERR : READER_ERR.MT_OP_EXECING;
+
+        READER_ERR StopThread()
+        {
+            if (module == null)
+                return READER_ERR.MT_INVALID_READER_HANDLE;
+            module.StopReading();
+            return READER_ERR.MT_OK_ERR;
+        }
+
+        static int Meta(TagMetaFlags f) =>
+            (f.IsReadCnt ? 1 : 0) | (f.IsRSSI ? 2 : 0) | (f.IsAntennaID ? 4 : 0) | (f.IsFrequency ? 8 : 0)
+            | (f.IsTimestamp ? 16 : 0) | (f.IsRFU ? 32 : 0) | (f.IsEmdData ? 64 : 0);
+
+        // One read round on ants with the TAGINFO fields meta asks for: the tags that answered, or the
+        // error the module met.
+        READER_ERR Round(int[] ants, int meta, List<TAGINFO> got)
+        {
+            // Stand-in until the tags helper's inventory lands.
+            var m = module;
+            if (m == null)
+                return READER_ERR.MT_INVALID_READER_HANDLE;
+            if (ants.Any(a => a != 1))
+                return READER_ERR.MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS;
+            foreach (var t in m.InField(ants))
+            {
+                var ti = new TAGINFO();
+                Array.Copy(t.Epc, ti.EpcId, t.Epc.Length);
+                ti.Epclen = (short)t.Epc.Length;
+                ti.ReadCnt = (meta & 1) != 0 ? 1 : 0;
+                ti.RSSI = (meta & 2) != 0 ? t.Rssi : 0;
+                ti.AntennaID = (meta & 4) != 0 ? (sbyte)t.Ant : (sbyte)0;
+                got.Add(ti);
+            }
+            return READER_ERR.MT_OK_ERR;
+        }
+
+        static void CopyTag(TAGINFO from, TAGINFO to)
+        {
+            foreach (var f in typeof(TAGINFO).GetFields())
+                f.SetValue(to, f.GetValue(from));
+        }
+    }
+}
