@@ -1,7 +1,7 @@
 // Part of the stand-in for the reader hardware: the module's GPIO pins (each GPI input is wired to the
 // GPO output of the same number) and the thread on which the module reads while the app goes on.
 using System;
-using System.Linq;
+using System.Collections.Concurrent;
 using System.Threading;
 
 namespace sim
@@ -10,19 +10,40 @@ namespace sim
     {
         public const int GpioCount = 4;
         readonly int[] gpo = new int[GpioCount + 1];
+        // The GPI levels (by number) after each GPO change while a GPI-triggered reading watches them.
+        BlockingCollection<int[]> gpiChanges;
 
         public bool SetGpo(int id, int val)
         {
             if (id < 1 || id > GpioCount || (val != 0 && val != 1))
                 return false;
-            gpo[id] = val;
+            lock (gpo)
+            {
+                gpo[id] = val;
+                gpiChanges?.Add((int[])gpo.Clone());
+            }
             return true;
+        }
+
+        // Starts (on) or stops keeping the GPI levels after each change, the current ones first.
+        public BlockingCollection<int[]> WatchGpi(bool on)
+        {
+            lock (gpo)
+            {
+                gpiChanges = on ? new BlockingCollection<int[]> { (int[])gpo.Clone() } : null;
+                return gpiChanges;
+            }
         }
 
         // The level on GPI input id (-1: no such input).
         public int Gpi(int id) => id < 1 || id > GpioCount ? -1 : gpo[id];
 
-        public int[] GpiIds => Enumerable.Range(1, GpioCount).ToArray();
+        // The levels on the GPI inputs, by number.
+        public int[] GpiLevels()
+        {
+            lock (gpo)
+                return (int[])gpo.Clone();
+        }
 
         Thread reading;
         CancellationTokenSource stop;

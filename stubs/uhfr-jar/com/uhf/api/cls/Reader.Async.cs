@@ -13,8 +13,8 @@ namespace com.uhf.api.cls
 {
     public partial class Reader
     {
-        // Milliseconds of one polled read round unless an IT mode's cycle field sets it; between GPI polls.
-        const int AsyncCycle = 50, GpiPoll = 10;
+        // Milliseconds of one polled read round unless an IT mode's cycle field sets it.
+        const int AsyncCycle = 50;
         // All of TagMetaFlags in an AsyncStartReading option (bit 0 ReadCnt, 1 RSSI, 2 AntennaID,
         // 3 Frequency, 4 TimeStamp, 5 Res, 6 EmbededData).
         internal const int AllMeta = 0x7F;
@@ -24,13 +24,14 @@ namespace com.uhf.api.cls
         READER_ERR asyncErr;
         int dutycycle = 100;
 
-        static readonly string[] itCt = { "IT_CT_step_init", "IT_CT_M1_STEP1", "IT_CT_M1_TESTFORDJ_STEP1",
-            "IT_CT_m1_cycle", "IT_CT_m1_keep", "IT_CT_m1_toma", "IT_CT_m2_cycle", "IT_CT_m2_keepcount",
-            "IT_CT_m2_toma", "IT_CT_m2_tomc", "IT_CT_m3_cycleread", "IT_CT_m3_cyclestop", "IT_CT_m3_toma" };
-        static readonly string[] itE7 = { "IT_E7_M1_STEP1", "IT_E7_m1_cycle", "IT_E7_m1_cycle2", "IT_E7_m1_cycle3",
-            "IT_E7_ctagcount", "IT_E7_ctagcount2", "IT_E7_ctagcount3", "IT_E7_rfm" };
-        static readonly string[] itS2 = { "IT_S2_M1_STEP1", "IT_S2_m1_cycle", "IT_S2_m1_cycle2",
-            "IT_S2_ctagcount", "IT_S2_ctagcount2" };
+        // The IT_CT_* fields each IT mode is tuned by, in the order Set_IT_Params takes them; the first is
+        // the mode's read cycle in ms (0: the default).
+        static readonly Dictionary<string, string[]> itFields = new Dictionary<string, string[]>
+        {
+            ["IT_MODE_M1"] = new[] { "IT_CT_m1_cycle", "IT_CT_m1_keep", "IT_CT_m1_toma" },
+            ["IT_MODE_M2"] = new[] { "IT_CT_m2_cycle", "IT_CT_m2_keepcount", "IT_CT_m2_toma", "IT_CT_m2_tomc" },
+            ["IT_MODE_M3"] = new[] { "IT_CT_m3_cycleread", "IT_CT_m3_cyclestop", "IT_CT_m3_toma" },
+        };
 
         public READER_ERR AsyncStartReading(int[] ants, int antcnt, int option) =>
             AsyncStart(ants, antcnt, option, null, AsyncCycle);
@@ -40,10 +41,11 @@ namespace com.uhf.api.cls
             AsyncStart(ants, antcnt, option, bdata, AsyncCycle);
 
         public READER_ERR AsyncStartReading_IT(IT_MODE it_mode, int[] ants, int antcnt, int option) =>
-            ItFields(it_mode) == null ? READER_ERR.MT_INVALID_PARA : AsyncStart(ants, antcnt, option, null, Cycle(ItFields(it_mode)));
+            it_mode == null ? READER_ERR.MT_INVALID_PARA : AsyncStart(ants, antcnt, option, null, Cycle(it_mode));
 
+        // Reads in the first IT mode.
         public READER_ERR AsyncStartReading_IT_CT(int[] ants, int antcnt, int option) =>
-            AsyncStart(ants, antcnt, option, null, Cycle(itCt));
+            AsyncStart(ants, antcnt, option, null, Cycle(IT_MODE.IT_MODE_M1));
 
         public READER_ERR AsyncStopReading() => StopThread();
         public READER_ERR AsyncStopReadingEx() => StopThread();
@@ -86,24 +88,21 @@ namespace com.uhf.api.cls
         // Sets the fields of an IT mode, in the order of its list above, from Integers.
         public bool Set_IT_Params(IT_MODE it_mode, object[] objs)
         {
-            var names = ItFields(it_mode);
-            if (names == null || objs == null || objs.Length != names.Length || !objs.All(o => o is int))
+            if (it_mode == null || objs == null || objs.Length != itFields[it_mode.name()].Length || !objs.All(o => o is int))
                 return false;
-            for (int i = 0; i < names.Length; i++)
-                typeof(Reader).GetField(names[i]).SetValue(this, objs[i]);
+            for (int i = 0; i < objs.Length; i++)
+                typeof(Reader).GetField(itFields[it_mode.name()][i]).SetValue(this, objs[i]);
             return true;
         }
 
-        public void Reset_IT()
-        {
-            foreach (var name in itCt.Concat(itE7).Concat(itS2))
-                typeof(Reader).GetField(name).SetValue(this, 0);
-        }
+        public void Reset_IT() => ResetIt("IT_");
 
-        public void Reset_IT_CT()
+        public void Reset_IT_CT() => ResetIt("IT_CT_");
+
+        void ResetIt(string prefix)
         {
-            foreach (var name in itCt)
-                typeof(Reader).GetField(name).SetValue(this, 0);
+            foreach (var f in typeof(Reader).GetFields().Where(f => f.Name.StartsWith(prefix)))
+                f.SetValue(this, 0);
         }
 
         // Percent of each polled cycle the module reads; the rest it rests (1..100, others are ignored).
@@ -113,13 +112,9 @@ namespace com.uhf.api.cls
                 dutycycle = option;
         }
 
-        string[] ItFields(IT_MODE mode) =>
-            mode == null ? null : mode.name().Contains("CT") ? itCt : mode.name().Contains("E7") ? itE7 : mode.name().Contains("S2") ? itS2 : null;
-
-        // A mode's read cycle in ms: its m1_cycle field, or the default while that is 0.
-        int Cycle(string[] names)
+        int Cycle(IT_MODE mode)
         {
-            var v = (int)typeof(Reader).GetField(names.First(n => n.EndsWith("m1_cycle"))).GetValue(this);
+            var v = (int)typeof(Reader).GetField(itFields[mode.name()][0]).GetValue(this);
             return v > 0 ? v : AsyncCycle;
         }
 
@@ -205,51 +200,64 @@ namespace com.uhf.api.cls
         // Waits for the start trigger (GPI levels becoming those of GpiTrigger1States, or of either set),
         // reads until the stop trigger (levels becoming those of GpiTrigger2States) or the timeout, and
         // waits again; tells the GPI trigger listeners each trigger and the boundary listeners each start
-        // and stop with its reason.
+        // and stop with its reason. Every GPI change is looked at, in order, before the next read round.
         void GpiTriggered(CancellationToken token, GpiTrigger_Type type, int[] on1, int[] on2, int timeout, Action<CancellationToken> rounds)
         {
             var state = BackReadGpiTriState.BackReadGpi_WaitStart;
             bool was1 = false, was2 = false;
             var since = new Stopwatch();
+            var changes = module.WatchGpi(true);
             while (!token.IsCancellationRequested)
             {
-                bool is1 = Match(on1), is2 = Match(on2);
-                bool up1 = is1 && !was1, up2 = is2 && !was2;
-                was1 = is1;
-                was2 = is2;
-                if (state == BackReadGpiTriState.BackReadGpi_WaitStart
-                    && (up1 || up2 && type == GpiTrigger_Type.GPITRIGGER_TRI1ORTRI2START_TIMEOUTSTOP))
+                int[] now;
+                try
                 {
-                    Triggered(state);
-                    Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StartInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByGpi);
-                    state = type == GpiTrigger_Type.GPITRIGGER_TRI1START_TRI2STOP
-                        ? BackReadGpiTriState.BackReadGpi_WaitStop : BackReadGpiTriState.BackReadGpi_WaitTimeout;
-                    since.Restart();
+                    if (!changes.TryTake(out now, state == BackReadGpiTriState.BackReadGpi_WaitStart ? Timeout.Infinite : 0, token))
+                        now = null;
                 }
-                else if (state == BackReadGpiTriState.BackReadGpi_WaitStop && up2)
+                catch (OperationCanceledException)
                 {
-                    Triggered(state);
-                    Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StopInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByGpi);
-                    state = BackReadGpiTriState.BackReadGpi_WaitStart;
+                    break;
+                }
+                if (now != null)
+                {
+                    bool is1 = Match(on1, now), is2 = Match(on2, now);
+                    bool up1 = is1 && !was1, up2 = is2 && !was2;
+                    (was1, was2) = (is1, is2);
+                    if (state == BackReadGpiTriState.BackReadGpi_WaitStart
+                        && (up1 || up2 && type == GpiTrigger_Type.GPITRIGGER_TRI1ORTRI2START_TIMEOUTSTOP))
+                    {
+                        Triggered(state, now);
+                        Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StartInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByGpi);
+                        state = type == GpiTrigger_Type.GPITRIGGER_TRI1START_TRI2STOP
+                            ? BackReadGpiTriState.BackReadGpi_WaitStop : BackReadGpiTriState.BackReadGpi_WaitTimeout;
+                        since.Restart();
+                    }
+                    else if (state == BackReadGpiTriState.BackReadGpi_WaitStop && up2)
+                    {
+                        Triggered(state, now);
+                        Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StopInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByGpi);
+                        state = BackReadGpiTriState.BackReadGpi_WaitStart;
+                    }
                 }
                 else if (state == BackReadGpiTriState.BackReadGpi_WaitTimeout && since.ElapsedMilliseconds >= timeout)
                 {
                     Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StopInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_ByTimeout);
                     state = BackReadGpiTriState.BackReadGpi_WaitStart;
                 }
-                if (state == BackReadGpiTriState.BackReadGpi_WaitStart)
-                    sim.Module.Wait(token, GpiPoll);
                 else
                     rounds(token);
             }
+            module?.WatchGpi(false);
             if (state != BackReadGpiTriState.BackReadGpi_WaitStart)
                 Boundary(GpiTriggerBoundaryType.GPITriggerBoundary_StopInventory, GpiTriggerBoundaryReasonType.GpiTriggerBoundaryReason_None);
         }
 
-        void Triggered(BackReadGpiTriState state)
+        // Tells the GPI trigger listeners the levels that fired a trigger in state.
+        void Triggered(BackReadGpiTriState state, int[] now)
         {
             var gpi = new GpiInfo_ST();
-            FillGpis(gpi);
+            Fill(gpi, now);
             Tell(gpitriListener, l => ((GpiTriggerListener)l).GpiTrigger(this, gpi, state.value()));
         }
 
@@ -272,12 +280,13 @@ namespace com.uhf.api.cls
             return levels;
         }
 
-        bool Match(int[] levels) =>
-            levels != null && module != null && module.GpiIds.All(id => levels[id] < 0 || levels[id] == module.Gpi(id));
+        static bool Match(int[] want, int[] now) =>
+            want != null && Enumerable.Range(1, sim.Module.GpioCount).All(id => want[id] < 0 || want[id] == now[id]);
 
-        void FillGpis(GpiInfo_ST g)
+        // Fills g with the levels of every GPI (by number).
+        static void Fill(GpiInfo_ST g, int[] now)
         {
-            g.gpiStats = module.GpiIds.Select(id => new GpiState_ST { GpiId = id, State = module.Gpi(id) }).ToArray();
+            g.gpiStats = Enumerable.Range(1, sim.Module.GpioCount).Select(id => new GpiState_ST { GpiId = id, State = now[id] }).ToArray();
             g.gpiCount = g.gpiStats.Length;
         }
 
@@ -297,7 +306,7 @@ namespace com.uhf.api.cls
                 return READER_ERR.MT_INVALID_READER_HANDLE;
             if (gpist == null)
                 return READER_ERR.MT_INVALID_PARA;
-            FillGpis(gpist);
+            Fill(gpist, module.GpiLevels());
             return READER_ERR.MT_OK_ERR;
         }
 

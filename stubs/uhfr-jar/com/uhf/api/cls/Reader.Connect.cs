@@ -43,7 +43,7 @@ namespace com.uhf.api.cls
             return READER_ERR.MT_OK_ERR;
         }
 
-        public void CloseReader() => module = null;
+        public void CloseReader() { module?.StopReading(); module = null; }
 
         public string GetReaderAddress() => module?.Address;
 
