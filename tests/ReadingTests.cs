@@ -158,6 +158,7 @@ namespace Uhfr.Tests
             }
             r.SetGPO(1, 0);
             r.SetGPO(2, 0);
+            Assert.Equal(Reader.READER_ERR.MtInvalidPara, r.StartReading(new[] { 1 }, 1, new BackReadOption { IsGPITrigger = true }));
             var trig = new GPITrigger
             {
                 TriggerType = GpiTrigger_Type.GpitriggerTri1startTri2stop,
