@@ -5,7 +5,7 @@ namespace sim
 {
     public enum LockState { Unlocked, Locked, PermaUnlocked, PermaLocked }
 
-    public class Tag
+    public partial class Tag
     {
         public const int RESERVED = 0, EPC = 1, TID = 2, USER = 3;
         public const int EpcBankWords = 2 + 31;
