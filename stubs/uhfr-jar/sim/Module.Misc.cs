@@ -23,14 +23,12 @@ namespace sim
             b == null || b.Length < at + 4 ? 0 : (uint)(b[at] << 24 | b[at + 1] << 16 | b[at + 2] << 8 | b[at + 3]);
 
         // The temperature (degrees Celsius) of the sensor tag on the antenna.
-        public E ReadTemperature(int ant, byte[] pwd, out double temp)
+        public E ReadTemperature(int ant, out double temp)
         {
             temp = 0;
             var tag = Target(ant);
             if (tag == null)
                 return E.MT_CMD_NO_TAG_ERR;
-            if (!Secured(tag, Pwd(pwd, 0)))
-                return E.MT_CMD_FAILED_ERR;
             if (tag.Temp == null)
                 return E.MT_OP_NOT_SUPPORTED;
             temp = tag.Temp.Value;

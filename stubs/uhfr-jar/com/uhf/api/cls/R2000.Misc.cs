@@ -21,7 +21,7 @@ namespace com.uhf.api.cls
         byte status = sim.Flash.BadFrame;
         byte[] data = new byte[0];
 
-        // Reads an answer frame; one that is not whole or fails its XOR reads as CMD_CRC_ERR.
+        // Reads an answer frame; one that is not whole or fails its XOR reads as CMD_CRC_ERROR.
         public void GetData(byte[] cmddata)
         {
             bool ok = sim.Flash.Parse(cmddata, out _, out var payload) && payload.Length > 0;

@@ -16,7 +16,7 @@ namespace com.uhf.api.cls
             var err = Check(tagtemp);
             if (err != READER_ERR.MT_OK_ERR || bank > 3 || address < 0 || wordcnt < 0)
                 return err != READER_ERR.MT_OK_ERR ? err : Fail(READER_ERR.MT_INVALID_PARA, "bank or words out of range");
-            err = module.ReadTemperature(ant, accesspasswd, out var temp);
+            err = module.ReadTemperature(ant, out var temp);
             if (err != READER_ERR.MT_OK_ERR)
                 return err;
             var tag = module.Target(ant);

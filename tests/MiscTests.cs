@@ -1,0 +1,188 @@
+using Xunit;
+using Com.Uhf.Api.Cls;
+using CN.Pda.Serialport;
+using E = Com.Uhf.Api.Cls.Reader.READER_ERR;
+
+namespace Uhfr.Tests
+{
+    // Sensor tags, custom tag commands, PSAM, storage on the reader, firmware and flash commands (JOBS 16-20).
+    public class MiscTests
+    {
+        const string Port = "/dev/ttyS1";
+
+        static Reader Connect(string field, string port = Port)
+        {
+            Field.Use(field, "Misc");
+            var r = new Reader();
+            Assert.Equal(E.MtOkErr, r.InitReader_Notype(port, 2));
+            return r;
+        }
+
+        static E Temp(Reader r, int ant, int bank, out double temp)
+        {
+            var data = new R2000_calibration.Tagtemperture_DATA();
+            var err = r.ReadTagTemperature(ant, (char)bank, 0, 1, 500, 0, 0, 0, new byte[4], data);
+            temp = data.Temperature;
+            return err;
+        }
+
+        [Fact]
+        public void ReadTagTemperatureGivesTheFieldsValue()
+        {
+            var r = Connect("epc=E2000001 user=1234 temp=36.6\nepc=E2000002 ant=2\n");
+            Assert.Equal(E.MtOkErr, Temp(r, 1, 3, out var t));
+            Assert.Equal(36.6, t);
+            Assert.Equal(E.MtOpNotSupported, Temp(r, 2, 3, out _));
+            var led = new R2000_calibration.TagLED_DATA();
+            Assert.Equal(E.MtOkErr, r.ReadTagLED(1, 500, 0, led));
+            Assert.Equal(new byte[] { 0xE2, 0, 0, 1 }, led.EpcId);
+            Assert.Equal(E.MtCmdNoTagErr, r.ReadTagLED(2, 500, 0, led));
+        }
+
+        [Fact]
+        public void EasReadProtectAndBlockReadLockChangeWhatTheTagReports()
+        {
+            var r = Connect("epc=E2000001 tid=E280 user=1234 access=11223344 temp=20\n");
+            var eas = new Reader.NXPChangeEASPara(r) { AccessPwd = new byte[4], IsSet = 1 };
+            Assert.Equal(E.MtCmdFailedErr, r.CustomCmd(1, Reader.CustomCmdType.NXPChangeEAS, eas, null));
+            Assert.Equal(E.MtCmdNoTagErr, r.CustomCmd(1, Reader.CustomCmdType.NXPEASAlarm, null, null));
+            eas.AccessPwd = new byte[] { 0x11, 0x22, 0x33, 0x44 };
+            Assert.Equal(E.MtOkErr, r.CustomCmd(1, Reader.CustomCmdType.NXPChangeEAS, eas, null));
+            Assert.Equal(E.MtOkErr, r.CustomCmd(1, Reader.CustomCmdType.NXPEASAlarm, null, null));
+
+            var pwd = new byte[] { 0x11, 0x22, 0x33, 0x44 };
+            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, Reader.CustomCmdType.NXPSetReadProtect.Value(), pwd, null));
+            Assert.Equal(E.MtCmdFailedErr, Temp(r, 1, 2, out _));
+            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, Reader.CustomCmdType.NXPResetReadProtect.Value(), pwd, null));
+            Assert.Equal(E.MtOkErr, Temp(r, 1, 2, out _));
+
+            var lockPara = new Reader.ALIENHiggs3BlockReadLockPara(r) { AccessPwd = pwd, BlkBits = 1 };
+            Assert.Equal(E.MtOkErr, r.CustomCmd(1, Reader.CustomCmdType.ALIENHiggs3BlockReadLock, lockPara, null));
+            Assert.Equal(E.MtCmdFailedErr, Temp(r, 1, 3, out _));
+        }
+
+        [Fact]
+        public void LoadImageQtAndPermaLockChangeWhatTheTagReports()
+        {
+            var r = Connect("epc=E2000001 user=00000000 temp=20\n");
+            var image = Convert.FromHexString("00000000" + "AABBCCDD" + "01020304" + "04" + "CAFEBABE" + "5678");
+            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, Reader.CustomCmdType.ALIENHiggs3LoadImage.Value(), image, null));
+            var led = new R2000_calibration.TagLED_DATA();
+            r.ReadTagLED(1, 500, 0, led);
+            Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE }, led.EpcId);
+            // the new access password now guards the tag
+            var qt = Reader.CustomCmdType.IMPINJM4Qt.Value();
+            var ret = new byte[1];
+            Assert.Equal(E.MtCmdFailedErr, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("000000000103"), ret));
+            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("010203040103"), ret));
+            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("010203040000"), ret));
+            Assert.Equal(3, ret[0]);
+            // permalocked blocks stay locked
+            var perma = Reader.CustomCmdType.ALIENHiggs3BlockPermaLock.Value();
+            r.CustomCmd_BaseType(1, perma, Convert.FromHexString("010203040101"), ret);
+            r.CustomCmd_BaseType(1, perma, Convert.FromHexString("010203040102"), ret);
+            Assert.Equal(3, ret[0]);
+            Assert.Equal(E.MtInvalidPara, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("0102"), ret));
+        }
+
+        static E Apdu(Reader r, int slot, string apdu, out string resp)
+        {
+            var cos = Convert.FromHexString(apdu);
+            var len = new int[1];
+            var buf = new byte[300];
+            var err = r.PsamTransceiver(slot, cos.Length, cos, len, buf, new byte[1], 500);
+            resp = Convert.ToHexString(buf, 0, len[0]);
+            return err;
+        }
+
+        [Fact]
+        public void PsamCardAnswersTheApdu()
+        {
+            var r = Connect("");
+            var sp = new SerialPort();
+            sp.Psam_poweroff();
+            Assert.Equal(E.MtCmdFailedErr, Apdu(r, 1, "0084000008", out _));
+            sp.Psam_poweron();
+            Assert.Equal(E.MtOkErr, Apdu(r, 1, "00A4040008" + Convert.ToHexString("SIM.PSAM"u8), out var resp));
+            Assert.Equal("6F0A8408" + Convert.ToHexString("SIM.PSAM"u8) + "9000", resp);
+            Apdu(r, 1, "0084000008", out var c1);
+            Apdu(r, 1, "0084000008", out var c2);
+            Assert.Equal(20, c1.Length);
+            Assert.EndsWith("9000", c1);
+            Assert.NotEqual(c1, c2);
+            Apdu(r, 1, "00B0000004", out resp);
+            Assert.Equal("6986", resp);
+            Apdu(r, 1, "00A40000020015", out _);
+            Apdu(r, 1, "00B0000204", out resp);
+            Assert.Equal(Convert.ToHexString("AM C"u8) + "9000", resp);
+            Apdu(r, 1, "00A4040003414243", out resp);
+            Assert.Equal("6A82", resp);
+            Apdu(r, 1, "00CA000000", out resp);
+            Assert.Equal("6D00", resp);
+            Assert.Equal(E.MtCmdFailedErr, Apdu(r, 2, "0084000008", out _));
+        }
+
+        [Fact]
+        public void SaveReadAndEraseDataOnReader()
+        {
+            var r = Connect("");
+            var data = new byte[] { 1, 2, 3, 4, 5 };
+            Assert.Equal(E.MtOkErr, r.SaveDataOnReader(100, data, data.Length));
+            var back = new byte[5];
+            Assert.Equal(E.MtOkErr, r.ReadDataOnReader(100, back, back.Length));
+            Assert.Equal(data, back);
+            Assert.Equal(E.MtOkErr, r.EraseDataOnReader());
+            r.ReadDataOnReader(100, back, back.Length);
+            Assert.Equal(new byte[5], back);
+            Assert.Equal(E.MtInvalidPara, r.SaveDataOnReader(1020, data, data.Length));
+            r.CloseReader();
+            Assert.Equal(E.MtInvalidReaderHandle, r.ReadDataOnReader(0, back, back.Length));
+        }
+
+        static R2000DataCmdReturn Transport(Reader r, byte[] frame)
+        {
+            Assert.Equal(frame.Length, r.DataTransportSend(frame, frame.Length, 500));
+            var buf = new byte[64];
+            var n = r.DataTransportRecv(buf, buf.Length, 500);
+            var ret = new R2000DataCmdReturn();
+            ret.GetData(buf[..n]);
+            return ret;
+        }
+
+        [Fact]
+        public void FlashWriteThenCheckThroughDataTransport()
+        {
+            var r = Connect("", "/dev/ttyFlash");
+            var bytes = new byte[] { 0x12, 0x34, 0x56 };
+            Assert.Equal(R2000Command.R2000CmdSatus.CmdSuccess, Transport(r, new R2000WriteFlashSendData(1, 0x200, bytes).To_CmdData()).Status());
+            Assert.Equal(R2000Command.R2000CmdSatus.CmdSuccess, Transport(r, new R2000CheckFlashSendData(0x200, bytes).To_CmdData()).Status());
+            var wrong = Transport(r, new R2000CheckFlashSendData(0x200, new byte[] { 0x12, 0x35 }).To_CmdData());
+            Assert.Equal(R2000Command.R2000CmdSatus.CmdFailed, wrong.Status());
+            Assert.Equal(new byte[] { 0, 0, 2, 1 }, wrong.Data());
+            // flash programming only clears bits: rewriting without erase does not give the new bytes
+            Transport(r, new R2000WriteFlashSendData(0, 0x200, new byte[] { 0x21 }).To_CmdData());
+            Assert.Equal(R2000Command.R2000CmdSatus.CmdFailed, Transport(r, new R2000CheckFlashSendData(0x200, new byte[] { 0x21 }).To_CmdData()).Status());
+            var bad = new R2000CheckFlashSendData(0x200, bytes).To_CmdData();
+            bad[^1] ^= 0xFF;
+            var crc = Transport(r, bad);
+            Assert.Equal(R2000Command.R2000CmdSatus.CmdCrcError, crc.Status());
+            Assert.Equal(1, crc.SData());
+        }
+
+        [Fact]
+        public void FirmwareLoadFromSerialPortReadsIntelHex()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "uhfr-fw.hex");
+            Assert.Equal(E.MtUpdfwfromspOpenfileFailed, Reader.FirmwareLoadFromSerialPort("/dev/ttyFw", file + ".missing"));
+            File.WriteAllText(file, ":04001000DEADBEEF\n:00000001FF\n");
+            Assert.Equal(E.MtUpdfwfromspFileFormatErr, Reader.FirmwareLoadFromSerialPort("/dev/ttyFw", file));
+            File.WriteAllText(file, ":04001000DEADBEEFB4\n");
+            Assert.Equal(E.MtUpdfwfromspFileFormatErr, Reader.FirmwareLoadFromSerialPort("/dev/ttyFw", file));
+            File.WriteAllText(file, ":04001000DEADBEEFB4\n:00000001FF\n");
+            Assert.Equal(E.MtOkErr, Reader.FirmwareLoadFromSerialPort("/dev/ttyFw", file));
+            var r = Connect("", "/dev/ttyFw");
+            var check = new R2000CheckFlashSendData(0x10, new byte[] { 0xDE, 0xAD, 0xBE, 0xEF }).To_CmdData();
+            Assert.Equal(R2000Command.R2000CmdSatus.CmdSuccess, Transport(r, check).Status());
+        }
+    }
+}
