@@ -11,7 +11,7 @@ namespace sim
     {
         public const int MinPower = 500, MaxPower = 3300;  // RF power limits, in 0.01 dBm
         public const int HopTableCnt = 50;                 // most frequencies in a hop table
-        const string Custom = "MTR_PARAM_CUSTOM.";         // custom parameters: this prefix + their name
+        const string CustomKey = "MTR_PARAM_CUSTOM.";         // custom parameters: this prefix + their name
 
         // The antenna ports with an antenna plugged in: those named in UHFR_ANTS (e.g. "1,3"), else every port.
         readonly int[] plugged = Environment.GetEnvironmentVariable("UHFR_ANTS")?.Split(',').Select(int.Parse).ToArray();
@@ -22,8 +22,8 @@ namespace sim
         public int[] WritePower => ((int[][])Get("MTR_PARAM_RF_ANTPOWER"))[1];
         public int Session => (int)Get("MTR_PARAM_POTL_GEN2_SESSION");
         public int Q => (int)Get("MTR_PARAM_POTL_GEN2_Q");
-        public int Target => (int)Get("MTR_PARAM_POTL_GEN2_TARGET");
-        public bool FastId => ((byte[])Get(Custom + "FastID"))[0] != 0;           // tags answer EPC then TID
+        public int Gen2Target => (int)Get("MTR_PARAM_POTL_GEN2_TARGET");
+        public bool FastId => ((byte[])Get(CustomKey + "FastID"))[0] != 0;           // tags answer EPC then TID
 
         // Frequency bands by region: first channel and channel step in kHz, number of channels.
         public static readonly Dictionary<string, (int Start, int Step, int Count)> Bands = new()
@@ -66,7 +66,7 @@ namespace sim
             "MTR_PARAM_READER_VERSION" => HardwareVer,
             "MTR_PARAM_RF_TEMPERATURE" => 25 + ReadPower.Max() / 300,
             "MTR_PARAM_READER_IP" => new[] { "0.0.0.0", "255.255.255.0", "0.0.0.0" },
-            Custom + "FastID" => new byte[] { 0 },
+            CustomKey + "FastID" => new byte[] { 0 },
             _ => Ints.TryGetValue(name, out var p) ? p.Def : null,
         };
 
@@ -88,7 +88,7 @@ namespace sim
                 ("MTR_PARAM_TAG_INVPOTL", string[] p) => p.Length > 0 && p.Length <= com.uhf.api.cls.Reader.MAXINVPOTLSCNT && p.All(Protocols.Contains),
                 ("MTR_PARAM_READER_IP", string[] ip) => ip.All(a => a.Length < com.uhf.api.cls.Reader.MAXIPSTRLEN && a.Split('.').Length == 4
                     && a.Split('.').All(b => byte.TryParse(b, out _))),
-                (Custom + "FastID", byte[] b) => b.Length == 1 && b[0] <= 1,
+                (CustomKey + "FastID", byte[] b) => b.Length == 1 && b[0] <= 1,
                 (_, int i) => Ints.TryGetValue(name, out var p) && i >= p.Min && i <= p.Max,
                 _ => false,
             };
