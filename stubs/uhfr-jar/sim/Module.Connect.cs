@@ -1,5 +1,5 @@
-// Part of the stand-in for the reader hardware: how the simulated module is connected (its antenna ports
-// and the reader type it was opened as) and what it says it is.
+// Part of the stand-in for the reader hardware: how the simulated module is connected (its antenna ports and
+// the serial line's baud rate) and what it says it is.
 namespace sim
 {
     public partial class Module
@@ -13,6 +13,5 @@ namespace sim
 
         public int AntCount = 1;
         public int Baudrate = 115200;
-        public com.uhf.api.cls.Reader.Reader_Type ReaderType;
     }
 }

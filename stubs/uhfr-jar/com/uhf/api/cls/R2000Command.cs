@@ -8,8 +8,8 @@ namespace com.uhf.api.cls
         {
             R2000CmdSatus(string name, int value) : base(name, value) { }
 
-            public static readonly R2000CmdSatus CMD_OK = new R2000CmdSatus("CMD_OK", 0);
-            public static readonly R2000CmdSatus CMD_CRC_ERR = new R2000CmdSatus("CMD_CRC_ERR", 1);
+            public static readonly R2000CmdSatus CMD_SUCCESS = new R2000CmdSatus("CMD_SUCCESS", 0);
+            public static readonly R2000CmdSatus CMD_CRC_ERROR = new R2000CmdSatus("CMD_CRC_ERROR", 1);
             public static readonly R2000CmdSatus CMD_FAILED = new R2000CmdSatus("CMD_FAILED", 2);
         }
     }

@@ -10,11 +10,9 @@ namespace com.uhf.api.cls
             public int RSSI;
         }
 
-        // What Reader.ReadTagTemperature reports: the tag, the words read and its temperature (degrees C).
+        // What Reader.ReadTagTemperature reports: the tag's temperature (degrees C).
         public class Tagtemperture_DATA
         {
-            public byte[] EpcId;
-            public byte[] Data;
             public double Temperature;
         }
     }

@@ -22,24 +22,19 @@ namespace com.uhf.api.cls
             var n = rtype.name();
             int ants = n.Contains("16") ? 16 : n.Contains("FOUR") ? 4 : n.Contains("THREE") ? 3
                 : n.Contains("TWO") || n.EndsWith("M2S") ? 2 : 1;
-            return Connect(src, ants, rtype);
+            return Connect(src, ants);
         }
 
         // rtype is the number of antenna ports.
-        public READER_ERR InitReader_Notype(string src, int rtype)
-        {
-            var types = new[] { null, Reader_Type.MODULE_ONE_ANT, Reader_Type.MODULE_TWO_ANTS,
-                Reader_Type.MODULE_THREE_ANTS, Reader_Type.MODULE_FOUR_ANTS };
-            return Connect(src, rtype, rtype > 0 && rtype < types.Length ? types[rtype] : Reader_Type.SL_COMMN_READER);
-        }
+        public READER_ERR InitReader_Notype(string src, int rtype) => Connect(src, rtype);
 
-        READER_ERR Connect(string src, int ants, Reader_Type rtype)
+        READER_ERR Connect(string src, int ants)
         {
             if (string.IsNullOrWhiteSpace(src))
                 return Fail(READER_ERR.MT_INVALID_PARA, "no reader address");
             if (ants < 1 || ants > MAXANTCNT)
                 return Fail(READER_ERR.MT_INVALID_PARA, "antenna count " + ants + " out of 1.." + MAXANTCNT);
-            module = new sim.Module(src) { AntCount = ants, ReaderType = rtype };
+            module = new sim.Module(src) { AntCount = ants };
             return READER_ERR.MT_OK_ERR;
         }
 
@@ -65,7 +60,6 @@ namespace com.uhf.api.cls
                 return err;
             val.module = sim.Module.ModuleType;
             val.board = sim.Module.Board;
-            val.logictype = module.ReaderType;
             return err;
         }
 

@@ -234,9 +234,9 @@ namespace com.uhf.api.cls
         {
             IT_MODE(string name, int value) : base(name, value) { }
 
-            public static readonly IT_MODE IT_MODE_CT = new IT_MODE("IT_MODE_CT", 0);
-            public static readonly IT_MODE IT_MODE_E7 = new IT_MODE("IT_MODE_E7", 1);
-            public static readonly IT_MODE IT_MODE_S2 = new IT_MODE("IT_MODE_S2", 2);
+            public static readonly IT_MODE IT_MODE_M1 = new IT_MODE("IT_MODE_M1", 0);
+            public static readonly IT_MODE IT_MODE_M2 = new IT_MODE("IT_MODE_M2", 1);
+            public static readonly IT_MODE IT_MODE_M3 = new IT_MODE("IT_MODE_M3", 2);
         }
     }
 }

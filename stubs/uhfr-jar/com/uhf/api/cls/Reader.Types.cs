@@ -26,7 +26,6 @@ namespace com.uhf.api.cls
             public int TimeStamp;
 
             public TAGINFO() { }
-            public TAGINFO(Reader r) { }
 
             public object clone()
             {
@@ -94,7 +93,6 @@ namespace com.uhf.api.cls
         public class deviceVersion
         {
             public string hardwareVer;
-            public deviceVersion() { }
             public deviceVersion(Reader r) { }
         }
 
@@ -104,23 +102,21 @@ namespace com.uhf.api.cls
             public DeviceSerialNumber(Reader r) { }
         }
 
-        // What the module is: its module type, main board and the reader type it works as.
+        // What the module is: its module type and main board.
         public class HardwareDetails
         {
             public Module_Type module;
             public MaindBoard_Type board;
-            public Reader_Type logictype;
             public HardwareDetails(Reader r) { }
         }
 
-        // One Gen2 select: bank, start bit, bit count and mask; isInvert selects the tags that do not match.
+        // One Gen2 select: bank, start bit, bit count and mask.
         public class TagSelector_ST
         {
             public int bank;
-            public int startaddr;
+            public int bitaddr;
             public int bitlen;
-            public byte[] maskdata;
-            public bool isInvert;
+            public byte[] mask;
             public TagSelector_ST(Reader r) { }
         }
 
@@ -135,7 +131,7 @@ namespace com.uhf.api.cls
         public class FrequencyVSWR
         {
             public int frequency;
-            public float vswr;
+            public double vswr;
             public FrequencyVSWR(Reader r) { }
         }
 

@@ -8,7 +8,6 @@ namespace com.uhf.api.cls
         public bool IsAntennaID;
         public bool IsFrequency;
         public bool IsTimestamp;
-        public bool IsRFU;
         public bool IsEmdData;
     }
 }
