@@ -26,7 +26,6 @@ namespace com.uhf.api.cls
             public int TimeStamp;
 
             public TAGINFO() { }
-            public TAGINFO(Reader r) { }
 
             public object clone()
             {
@@ -94,7 +93,6 @@ namespace com.uhf.api.cls
         public class deviceVersion
         {
             public string hardwareVer;
-            public deviceVersion() { }
             public deviceVersion(Reader r) { }
         }
 
@@ -104,12 +102,11 @@ namespace com.uhf.api.cls
             public DeviceSerialNumber(Reader r) { }
         }
 
-        // What the module is: its module type, main board and the reader type it works as.
+        // What the module is: its module type and main board.
         public class HardwareDetails
         {
             public Module_Type module;
             public MaindBoard_Type board;
-            public Reader_Type logictype;
             public HardwareDetails(Reader r) { }
         }
 
