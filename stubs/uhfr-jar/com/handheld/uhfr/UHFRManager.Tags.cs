@@ -47,7 +47,7 @@ namespace com.handheld.uhfr
                 var err = reader.TagInventory_Raw(ants, ants.Length, readtime, new int[1]);
                 if (err == MT_OK_ERR)
                     list = new List<object>();
-                for (var ti = new ApiReader.TAGINFO(reader); err == MT_OK_ERR && reader.GetNextTag(ti) == MT_OK_ERR; ti = new ApiReader.TAGINFO(reader))
+                for (var ti = new ApiReader.TAGINFO(); err == MT_OK_ERR && reader.GetNextTag(ti) == MT_OK_ERR; ti = new ApiReader.TAGINFO())
                     list.Add(ti);
                 return err;
             }

@@ -368,7 +368,7 @@ namespace com.uhf.api.cls
 
         static int Meta(TagMetaFlags f) =>
             (f.IsReadCnt ? 1 : 0) | (f.IsRSSI ? 2 : 0) | (f.IsAntennaID ? 4 : 0) | (f.IsFrequency ? 8 : 0)
-            | (f.IsTimestamp ? 16 : 0) | (f.IsRFU ? 32 : 0) | (f.IsEmdData ? 64 : 0);
+            | (f.IsTimestamp ? 16 : 0) | (f.IsEmdData ? 64 : 0);
 
         // One read round on ants with the TAGINFO fields meta asks for: the tags that answered, or the
         // error the module met.

@@ -25,8 +25,6 @@ namespace com.uhf.api.cls
                 return READER_ERR.MT_INVALID_PARA;
             if (tag.ReadBlocked(bank, address, wordcnt))
                 return READER_ERR.MT_CMD_FAILED_ERR;
-            tagtemp.EpcId = tag.Epc;
-            tagtemp.Data = sim.Tag.ToBytes(words, address, wordcnt);
             tagtemp.Temperature = temp;
             return READER_ERR.MT_OK_ERR;
         }
