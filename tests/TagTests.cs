@@ -167,7 +167,7 @@ namespace Uhfr.Tests
         }
 
         [Fact]
-        public void ReaderBlockPermalocksUserWords()
+        public void ReaderLocksPermalocksAndKills()
         {
             var r = Connect();
             var mask = new byte[] { 0x40 };
@@ -181,6 +181,10 @@ namespace Uhfr.Tests
             Assert.Equal(READER_ERR.MtOkErr, r.LockTag(1, (sbyte)Lock_Obj.LockObjectBank2.Value(), (short)Lock_Type.Bank2Lock.Value(), Access, T));
             Assert.Equal(READER_ERR.MtCmdFailedErr, r.WriteTagData(1, '\u0002', 0, Hex("0000"), 2, None, T));
             Assert.Equal(READER_ERR.MtCmdNoTagErr, r.Lock180006BTag(1, 0, 1, T));
+            var cnt = new int[1];
+            Assert.Equal(READER_ERR.MtOkErr, r.KillTag(1, Kill, T));
+            Assert.Equal(READER_ERR.MtOkErr, r.TagInventory_Raw(new[] { 1 }, 1, T, cnt));
+            Assert.Equal(1, cnt[0]);
             r.CloseReader();
         }
 
