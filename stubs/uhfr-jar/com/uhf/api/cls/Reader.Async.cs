@@ -79,7 +79,7 @@ namespace com.uhf.api.cls
             {
                 if (asyncTags.Count == 0)
                     return READER_ERR.MT_CMD_NO_TAG_ERR;
-                CopyTag(asyncTags[0], TI);
+                CopyFields(asyncTags[0], TI);
                 asyncTags.RemoveAt(0);
                 return READER_ERR.MT_OK_ERR;
             }
@@ -128,19 +128,18 @@ namespace com.uhf.api.cls
                 asyncTags.Clear();
                 asyncErr = null;
             }
-            var use = ants.Take(antcnt).ToArray();
+            var use = Ants(ants, antcnt);
             int duty = dutycycle;
             return Begin(token =>
             {
                 do
                 {
-                    var got = new List<TAGINFO>();
-                    var e = Round(use, option, got);
+                    var e = Round(use, option, out var got);
                     lock (asyncTags)
                     {
                         if (e != READER_ERR.MT_OK_ERR)
                             asyncErr = e;
-                        foreach (var t in got.Where(t => prefix == null || t.EpcId.Take(t.Epclen).Take(prefix.Length).SequenceEqual(prefix)))
+                        foreach (var t in (got ?? new List<TAGINFO>()).Where(t => prefix == null || t.EpcId.Take(t.Epclen).Take(prefix.Length).SequenceEqual(prefix)))
                             Merge(t);
                     }
                 } while (!sim.Module.Wait(token, cycle * 100 / duty));
@@ -173,7 +172,7 @@ namespace com.uhf.api.cls
                 || on2 == null && type != GpiTrigger_Type.GPITRIGGER_TRI1START_TIMEOUTSTOP || trig.StopTriggerTimeout < 0))
                 return READER_ERR.MT_INVALID_PARA;
             // The option is taken as it is now: the app may change its object while the module reads.
-            var use = ants.Take(antcnt).ToArray();
+            var use = Ants(ants, antcnt);
             int duration = pBRO.ReadDuration;
             int rest = pBRO.IsFastRead ? duration * (100 - pBRO.FastReadDutyRation) / pBRO.FastReadDutyRation : pBRO.ReadInterval;
             var meta = pBRO.TMFlags == null ? AllMeta : Meta(pBRO.TMFlags);
@@ -182,8 +181,7 @@ namespace com.uhf.api.cls
             {
                 if (sim.Module.Wait(token, duration))
                     return;
-                var got = new List<TAGINFO>();
-                var e = Round(use, meta, got);
+                var e = Round(use, meta, out var got);
                 if (e != READER_ERR.MT_OK_ERR)
                     Tell(readExceptionListeners, l => ((ReadExceptionListener)l).tagReadException(this, e));
                 else if (got.Count > 0)
@@ -349,7 +347,7 @@ namespace com.uhf.api.cls
         {
             if (module == null)
                 return READER_ERR.MT_INVALID_READER_HANDLE;
-            if (ants == null || antcnt < 1 || antcnt > ants.Length)
+            if (Ants(ants, antcnt) == null)
                 return READER_ERR.MT_INVALID_PARA;
             return module.Reading ? READER_ERR.MT_OP_EXECING : null;
         }
@@ -370,33 +368,26 @@ namespace com.uhf.api.cls
             (f.IsReadCnt ? 1 : 0) | (f.IsRSSI ? 2 : 0) | (f.IsAntennaID ? 4 : 0) | (f.IsFrequency ? 8 : 0)
             | (f.IsTimestamp ? 16 : 0) | (f.IsRFU ? 32 : 0) | (f.IsEmdData ? 64 : 0);
 
-        // One read round on ants with the TAGINFO fields meta asks for: the tags that answered, or the
-        // error the module met.
-        READER_ERR Round(int[] ants, int meta, List<TAGINFO> got)
+        // One read round on ants with only the TAGINFO fields meta asks for: the tags that answered, or the
+        // error the module met (also when an antenna has nothing connected).
+        READER_ERR Round(int[] ants, int meta, out List<TAGINFO> recs)
         {
-            // Stand-in until the tags helper's inventory lands.
+            recs = null;
             var m = module;
-            if (m == null)
-                return READER_ERR.MT_INVALID_READER_HANDLE;
-            if (ants.Any(a => a != 1))
+            if (m != null && ants.Except(m.ConnectedAnts).Any())
                 return READER_ERR.MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS;
-            foreach (var t in m.InField(ants))
+            var err = Inventory(ants, ants.Length, true, out recs);
+            foreach (var r in recs ?? new List<TAGINFO>())
             {
-                var ti = new TAGINFO();
-                Array.Copy(t.Epc, ti.EpcId, t.Epc.Length);
-                ti.Epclen = (short)t.Epc.Length;
-                ti.ReadCnt = (meta & 1) != 0 ? 1 : 0;
-                ti.RSSI = (meta & 2) != 0 ? t.Rssi : 0;
-                ti.AntennaID = (meta & 4) != 0 ? (sbyte)t.Ant : (sbyte)0;
-                got.Add(ti);
+                r.ReadCnt = (meta & 1) != 0 ? r.ReadCnt : 0;
+                r.RSSI = (meta & 2) != 0 ? r.RSSI : 0;
+                r.AntennaID = (meta & 4) != 0 ? r.AntennaID : (sbyte)0;
+                r.Frequency = (meta & 8) != 0 ? r.Frequency : 0;
+                r.TimeStamp = (meta & 16) != 0 ? r.TimeStamp : 0;
+                r.Res = (meta & 32) != 0 ? r.Res : new byte[2];
+                (r.EmbededData, r.EmbededDatalen) = (meta & 64) != 0 ? (r.EmbededData, r.EmbededDatalen) : (new byte[0], (short)0);
             }
-            return READER_ERR.MT_OK_ERR;
-        }
-
-        static void CopyTag(TAGINFO from, TAGINFO to)
-        {
-            foreach (var f in typeof(TAGINFO).GetFields())
-                f.SetValue(to, f.GetValue(from));
+            return err;
         }
     }
 }
