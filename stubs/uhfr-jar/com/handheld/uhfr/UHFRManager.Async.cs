@@ -7,14 +7,12 @@ namespace com.handheld.uhfr
 {
     public partial class UHFRManager
     {
-        static readonly int[] asyncAnts = { 1 };
-
         // Reads with every TAGINFO field filled.
         public com.uhf.api.cls.Reader.READER_ERR asyncStartReading() => asyncStartReading(com.uhf.api.cls.Reader.AllMeta);
 
         // option: the TAGINFO fields to fill, as in Reader.AsyncStartReading.
         public com.uhf.api.cls.Reader.READER_ERR asyncStartReading(int option) =>
-            reader.AsyncStartReading(asyncAnts, asyncAnts.Length, option);
+            reader.AsyncStartReading(ants, ants.Length, option);
 
         // The tags read since the last call (null if the module met an error).
         public List<object> tagInventoryRealTime()
