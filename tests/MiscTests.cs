@@ -129,14 +129,16 @@ namespace Uhfr.Tests
             var data = new byte[] { 1, 2, 3, 4, 5 };
             Assert.Equal(E.MtOkErr, r.SaveDataOnReader(100, data, data.Length));
             var back = new byte[5];
+            r.CloseReader();
+            Assert.Equal(E.MtInvalidReaderHandle, r.ReadDataOnReader(100, back, back.Length));
+            // the reader keeps its data across connections
+            Assert.Equal(E.MtOkErr, r.InitReader_Notype(Port, 2));
             Assert.Equal(E.MtOkErr, r.ReadDataOnReader(100, back, back.Length));
             Assert.Equal(data, back);
             Assert.Equal(E.MtOkErr, r.EraseDataOnReader());
             r.ReadDataOnReader(100, back, back.Length);
             Assert.Equal(new byte[5], back);
             Assert.Equal(E.MtInvalidPara, r.SaveDataOnReader(1020, data, data.Length));
-            r.CloseReader();
-            Assert.Equal(E.MtInvalidReaderHandle, r.ReadDataOnReader(0, back, back.Length));
         }
 
         static R2000DataCmdReturn Transport(Reader r, byte[] frame)

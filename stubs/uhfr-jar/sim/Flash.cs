@@ -1,7 +1,8 @@
-// Part of the stand-in for the reader hardware: the module's flash memory (kept per port, as a real
-// module keeps it across connections), loaded from an Intel HEX firmware file, and the flash command
-// frames of the data transport. One frame format serves both sides (the command classes build and read
-// it, the module answers it):  AA | cmd | length (2 bytes, big-endian) | payload | XOR of cmd..payload.
+// Part of the stand-in for the reader hardware: the module's flash memory and storage area (kept per
+// port, as a real module keeps them across connections), the flash loaded from an Intel HEX firmware
+// file, and the flash command frames of the data transport. One frame format serves both sides (the
+// command classes build and read it, the module answers it):
+//   AA | cmd | length (2 bytes, big-endian) | payload | XOR of cmd..payload.
 // Commands: 01 write (payload: erase-first flag, address (4), data), 02 check (payload: address (4),
 // data). Answers: cmd | 0x80, payload: status (1), data; status 0 ok, 1 bad frame (header, length or
 // XOR), 2 failed (the check found a difference: data is the address of the first differing byte; or the
@@ -21,6 +22,7 @@ namespace sim
         public const byte Ok = 0, BadFrame = 1, Failed = 2;
         static readonly Dictionary<string, Flash> byPort = new Dictionary<string, Flash>();
         public readonly byte[] Bytes = Enumerable.Repeat((byte)0xFF, Size).ToArray();
+        public readonly byte[] Storage = new byte[Module.StorageSize];
 
         public static Flash Of(string port)
         {

@@ -9,8 +9,8 @@ namespace sim
     public partial class Module
     {
         public const int StorageSize = 1024;
-        // The module's byte area for data saved on the reader; zero when erased.
-        public readonly byte[] Storage = new byte[StorageSize];
+        // The module's byte area for data saved on the reader (kept with its flash); zero when erased.
+        public byte[] Storage => Flash.Of(Address).Storage;
         byte[] reply;
 
         // The tag a command without its own filter talks to: the first answering on the antenna.
