@@ -29,7 +29,7 @@ namespace Uhfr.Tests
         [Fact]
         public void ReadTagTemperatureGivesTheFieldsValue()
         {
-            var r = Connect("epc=E2000001 user=1234 temp=36.6\nepc=E2000002 ant=2\n");
+            var r = Connect("epc=E2000001 user=1234 temp=36.6\nepc=E2000002 user=0000 ant=2\n");
             Assert.Equal(E.MtOkErr, Temp(r, 1, 3, out var t));
             Assert.Equal(36.6, t);
             Assert.Equal(E.MtOpNotSupported, Temp(r, 2, 3, out _));
@@ -39,50 +39,80 @@ namespace Uhfr.Tests
             Assert.Equal(E.MtCmdNoTagErr, r.ReadTagLED(2, 500, 0, led));
         }
 
+        static E Read(Reader r, int bank, out string words)
+        {
+            var data = new byte[2];
+            var err = r.GetTagData(1, (char)bank, 0, 1, data, new byte[4], 500);
+            words = Convert.ToHexString(data);
+            return err;
+        }
+
+        static E Custom(Reader r, Reader.CustomCmdType type, string para, byte[]? ret = null) =>
+            r.CustomCmd_BaseType(1, type.Value(), Convert.FromHexString(para), ret);
+
         [Fact]
         public void EasReadProtectAndBlockReadLockChangeWhatTheTagReports()
         {
-            var r = Connect("epc=E2000001 tid=E280 user=1234 access=11223344 temp=20\n");
+            var r = Connect("epc=E2000001 tid=E280 user=1234 access=11223344\n");
+            var pwd = new byte[] { 0x11, 0x22, 0x33, 0x44 };
             var eas = new Reader.NXPChangeEASPara(r) { AccessPwd = new byte[4], IsSet = 1 };
             Assert.Equal(E.MtCmdFailedErr, r.CustomCmd(1, Reader.CustomCmdType.NXPChangeEAS, eas, null));
             Assert.Equal(E.MtCmdNoTagErr, r.CustomCmd(1, Reader.CustomCmdType.NXPEASAlarm, null, null));
-            eas.AccessPwd = new byte[] { 0x11, 0x22, 0x33, 0x44 };
+            eas.AccessPwd = pwd;
             Assert.Equal(E.MtOkErr, r.CustomCmd(1, Reader.CustomCmdType.NXPChangeEAS, eas, null));
             Assert.Equal(E.MtOkErr, r.CustomCmd(1, Reader.CustomCmdType.NXPEASAlarm, null, null));
 
-            var pwd = new byte[] { 0x11, 0x22, 0x33, 0x44 };
-            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, Reader.CustomCmdType.NXPSetReadProtect.Value(), pwd, null));
-            Assert.Equal(E.MtCmdFailedErr, Temp(r, 1, 2, out _));
-            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, Reader.CustomCmdType.NXPResetReadProtect.Value(), pwd, null));
-            Assert.Equal(E.MtOkErr, Temp(r, 1, 2, out _));
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.NXPSetReadProtect, "11223344"));
+            Assert.Equal(E.MtCmdFailedErr, Read(r, 2, out _));
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.NXPResetReadProtect, "11223344"));
+            Assert.Equal(E.MtOkErr, Read(r, 2, out var tid));
+            Assert.Equal("E280", tid);
 
-            var lockPara = new Reader.ALIENHiggs3BlockReadLockPara(r) { AccessPwd = pwd, BlkBits = 1 };
-            Assert.Equal(E.MtOkErr, r.CustomCmd(1, Reader.CustomCmdType.ALIENHiggs3BlockReadLock, lockPara, null));
-            Assert.Equal(E.MtCmdFailedErr, Temp(r, 1, 3, out _));
+            var readLock = new Reader.ALIENHiggs3BlockReadLockPara(r) { AccessPwd = pwd, BlkBits = -128 };
+            Assert.Equal(E.MtOkErr, r.CustomCmd(1, Reader.CustomCmdType.ALIENHiggs3BlockReadLock, readLock, null));
+            Assert.Equal(E.MtCmdFailedErr, Read(r, 3, out _));
         }
 
         [Fact]
-        public void LoadImageQtAndPermaLockChangeWhatTheTagReports()
+        public void LoadImagesAndCalibrateChangeTheTagsMemory()
         {
-            var r = Connect("epc=E2000001 user=00000000 temp=20\n");
-            var image = Convert.FromHexString("00000000" + "AABBCCDD" + "01020304" + "04" + "CAFEBABE" + "5678");
-            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, Reader.CustomCmdType.ALIENHiggs3LoadImage.Value(), image, null));
-            var led = new R2000_calibration.TagLED_DATA();
-            r.ReadTagLED(1, 500, 0, led);
-            Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE }, led.EpcId);
+            var r = Connect("epc=E2000001 user=00000000\n");
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.ALIENHiggs2PartialLoadImage, "00000000" + "E2000002"));
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.NXPCalibrate, "00000000"));
+            Read(r, 3, out var user);
+            Assert.Equal("AAAA", user);
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.ALIENHiggs3LoadImage,
+                "00000000" + "AABBCCDD" + "01020304" + "04" + "CAFEBABE" + "5678"));
+            Read(r, 3, out user);
+            Assert.Equal("5678", user);
+            Read(r, 0, out var kill);
+            Assert.Equal("AABB", kill);
+            var tags = new int[1];
+            r.TagInventory_Raw(new[] { 1 }, 1, 500, tags);
+            var tag = new Reader.TAGINFO();
+            r.GetNextTag(tag);
+            Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE }, tag.EpcId);
             // the new access password now guards the tag
-            var qt = Reader.CustomCmdType.IMPINJM4Qt.Value();
+            Assert.Equal(E.MtCmdFailedErr, Custom(r, Reader.CustomCmdType.ALIENHiggs2FullLoadImage, "00000000" + "0000000000000000" + "E200"));
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.ALIENHiggs2FullLoadImage, "01020304" + "0000000000000000" + "E200"));
+            Assert.Equal(E.MtOkErr, Read(r, 0, out kill));
+            Assert.Equal("0000", kill);
+        }
+
+        [Fact]
+        public void QtAndBlockPermaLockAreSetAndReported()
+        {
+            var r = Connect("epc=E2000001 user=00000000\n");
             var ret = new byte[1];
-            Assert.Equal(E.MtCmdFailedErr, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("000000000103"), ret));
-            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("010203040103"), ret));
-            Assert.Equal(E.MtOkErr, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("010203040000"), ret));
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.IMPINJM4Qt, "000000000103", ret));
+            Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.IMPINJM4Qt, "000000000000", ret));
             Assert.Equal(3, ret[0]);
+            Assert.Equal(E.MtInvalidPara, Custom(r, Reader.CustomCmdType.IMPINJM4Qt, "0000000000"));
             // permalocked blocks stay locked
-            var perma = Reader.CustomCmdType.ALIENHiggs3BlockPermaLock.Value();
-            r.CustomCmd_BaseType(1, perma, Convert.FromHexString("010203040101"), ret);
-            r.CustomCmd_BaseType(1, perma, Convert.FromHexString("010203040102"), ret);
-            Assert.Equal(3, ret[0]);
-            Assert.Equal(E.MtInvalidPara, r.CustomCmd_BaseType(1, qt, Convert.FromHexString("0102"), ret));
+            Custom(r, Reader.CustomCmdType.ALIENHiggs3BlockPermaLock, "000000000180", ret);
+            Custom(r, Reader.CustomCmdType.ALIENHiggs3BlockPermaLock, "000000000140", ret);
+            Assert.Equal(0xC0, ret[0]);
+            Assert.Equal(E.MtCmdFailedErr, r.WriteTagData(1, (char)3, 1, new byte[] { 1, 2 }, 2, new byte[4], 500));
         }
 
         static E Apdu(Reader r, int slot, string apdu, out string resp)

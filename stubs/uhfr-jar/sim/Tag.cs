@@ -57,7 +57,7 @@ namespace sim
 
         // Gen2 access: a non-zero password must be the tag's access password (else the Access command
         // fails); the tag is then in the secured state, as it is with a zero password if its own is zero.
-        ERR Access(uint pwd, out bool secured)
+        internal ERR Access(uint pwd, out bool secured)
         {
             secured = pwd == AccessPwd;
             return pwd != 0 && !secured ? MT_CMD_FAILED_ERR : MT_OK_ERR;
@@ -71,6 +71,8 @@ namespace sim
             if (bank < RESERVED || bank > USER || addr < 0 || cnt <= 0 || addr + cnt > Banks[bank].Length)
                 return MT_INVALID_PARA;
             var err = Access(pwd, out bool secured);
+            if (!write && ReadBlocked(bank, addr, cnt))
+                err = MT_CMD_FAILED_ERR;
             for (int w = addr; err == MT_OK_ERR && w < addr + cnt; w++)
             {
                 var l = Locks[LockObject(bank, w)];

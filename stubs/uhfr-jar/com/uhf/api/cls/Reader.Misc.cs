@@ -9,24 +9,19 @@ namespace com.uhf.api.cls
     {
         internal readonly sim.Psam psam = new sim.Psam();
 
-        // bank is the bank number (0 to 3); address and wordcnt are in 16-bit words.
+        // Reads wordcnt words of a bank (a number, 0 to 3) from word address on, as the tag's temperature
+        // code, and reports the temperature.
         public READER_ERR ReadTagTemperature(int ant, char bank, int address, int wordcnt, int timeout, int timeselwait,
             int timereadwait, short metaflag, byte[] accesspasswd, R2000_calibration.Tagtemperture_DATA tagtemp)
         {
-            var err = Check(tagtemp);
-            if (err != READER_ERR.MT_OK_ERR || bank > 3 || address < 0 || wordcnt < 0)
-                return err != READER_ERR.MT_OK_ERR ? err : Fail(READER_ERR.MT_INVALID_PARA, "bank or words out of range");
-            err = module.ReadTemperature(ant, out var temp);
-            if (err != READER_ERR.MT_OK_ERR)
-                return err;
-            var tag = module.Target(ant);
-            var words = tag.Banks[bank];
-            if (address + wordcnt > words.Length)
-                return READER_ERR.MT_INVALID_PARA;
-            if (tag.ReadBlocked(bank, address, wordcnt))
-                return READER_ERR.MT_CMD_FAILED_ERR;
-            tagtemp.Temperature = temp;
-            return READER_ERR.MT_OK_ERR;
+            var err = Target(ant, accesspasswd, tagtemp != null, out var tag);
+            if (err == READER_ERR.MT_OK_ERR)
+                err = tag.Read(bank, address, wordcnt, Pwd(accesspasswd).Value, out _);
+            if (err == READER_ERR.MT_OK_ERR && tag.Temp == null)
+                err = Fail(READER_ERR.MT_OP_NOT_SUPPORTED, "the tag has no temperature sensor");
+            if (err == READER_ERR.MT_OK_ERR)
+                tagtemp.Temperature = tag.Temp.Value;
+            return err;
         }
 
         // The LED of the first sensor tag on the antenna lights while it answers with its EPC and RSSI.
@@ -35,7 +30,7 @@ namespace com.uhf.api.cls
             var err = Check(tagled);
             if (err != READER_ERR.MT_OK_ERR)
                 return err;
-            var tag = module.InField(new[] { ant }).FirstOrDefault(t => t.Temp != null);
+            var tag = module.Visible(new[] { ant }).FirstOrDefault(t => t.Temp != null);
             if (tag == null)
                 return READER_ERR.MT_CMD_NO_TAG_ERR;
             tagled.EpcId = tag.Epc;
