@@ -57,7 +57,7 @@ namespace com.uhf.api.cls
             return module.Custom(ant, cmdtype.name(), para, CustomRet as byte[]);
         }
 
-        static byte[] Pwd4(byte[] pwd) => (pwd ?? new byte[0]).Concat(new byte[4]).Take(4).ToArray();
+        static byte[] Pwd4(byte[] pwd) => pwd?.Length == 4 ? pwd : new byte[0];
 
         // cmdtype is a CustomCmdType value; CustomPara holds the raw bytes sim.Module.Custom describes.
         public READER_ERR CustomCmd_BaseType(int ant, int cmdtype, byte[] CustomPara, byte[] CustomRet)
@@ -68,8 +68,8 @@ namespace com.uhf.api.cls
         }
 
         // The card in slot 1 answers the first coslen bytes of cos; cosresp gets its data and status word,
-        // cosresplen[0] their length, errcode[0] 0 (1: no card answered: none in
-        // that slot, or the handheld's PSAM power is off).
+        // cosresplen[0] their length, errcode[0] 0 (1: no card answered: none in that slot, or the
+        // handheld's PSAM power is off).
         public READER_ERR PsamTransceiver(int soltid, int coslen, byte[] cos, int[] cosresplen, byte[] cosresp, byte[] errcode,
             short timeout)
         {
