@@ -14,7 +14,9 @@ namespace com.uhf.api.cls
     {
         public READER_ERR ParamSet(Mtr_Param key, object val)
         {
-            var err = TagParamSet(key, val) ?? Check(val);
+            if (TagParamSet(key, val) is READER_ERR tagErr)
+                return tagErr;
+            var err = Check(val);
             if (err != READER_ERR.MT_OK_ERR)
                 return err;
             var name = ParamName(key, val);
@@ -33,7 +35,9 @@ namespace com.uhf.api.cls
 
         public READER_ERR ParamGet(Mtr_Param key, object val)
         {
-            var err = TagParamGet(key, val) ?? Check(val);
+            if (TagParamGet(key, val) is READER_ERR tagErr)
+                return tagErr;
+            var err = Check(val);
             if (err != READER_ERR.MT_OK_ERR)
                 return err;
             var name = ParamName(key, val);
