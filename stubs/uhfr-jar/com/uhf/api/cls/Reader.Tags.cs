@@ -23,8 +23,9 @@ namespace com.uhf.api.cls
             public int isInvert;
         }
 
-        // The embedded read during inventory: bytecnt bytes of a bank from word address startaddr.
-        // MTR_PARAM_TAG_EMBEDEDDATA reads without a password, MTR_PARAM_TAG_EMDSECUREREAD with accesspwd.
+        // The embedded read during inventory: bytecnt bytes of a bank from word address startaddr, with the
+        // access password accesspwd (MTR_PARAM_TAG_EMBEDEDDATA: where given; MTR_PARAM_TAG_EMDSECUREREAD:
+        // required, and this read is the one done when both are set).
         public class EmbededData_ST
         {
             public int bank;
