@@ -76,10 +76,11 @@ namespace Uhfr.Tests
         [Fact]
         public void RegionAndHopTable()
         {
-            Field.Use("");
+            Field.Use("epc=E201\n");
             var m = UHFRManager.Instance;
             Assert.Equal(E.MtOkErr, m.SetRegion(Reader.Region_Conf.RgEu));
             Assert.Equal(Reader.Region_Conf.RgEu, m.Region);
+            Assert.InRange(m.TagInventoryByTimer(50)[0].Frequency, 865700, 867500);
             Assert.Equal(E.MtInvalidPara, m.SetRegion(Reader.Region_Conf.RgNone));
             m.Close();
 

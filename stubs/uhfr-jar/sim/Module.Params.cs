@@ -11,7 +11,7 @@ namespace sim
     {
         public const int MinPower = 500, MaxPower = 3300;  // RF power limits, in 0.01 dBm
         public const int HopTableCnt = 50;                 // most frequencies in a hop table
-        const string CustomKey = "MTR_PARAM_CUSTOM.";         // custom parameters: this prefix + their name
+        const string CustomKey = "MTR_PARAM_CUSTOM.";      // custom parameters: this prefix + their name
 
         // The antenna ports with an antenna plugged in: those named in UHFR_ANTS (e.g. "1,3"), else every port.
         readonly int[] plugged = Environment.GetEnvironmentVariable("UHFR_ANTS")?.Split(',').Select(int.Parse).ToArray();
@@ -23,7 +23,7 @@ namespace sim
         public int Session => (int)Get("MTR_PARAM_POTL_GEN2_SESSION");
         public int Q => (int)Get("MTR_PARAM_POTL_GEN2_Q");
         public int Gen2Target => (int)Get("MTR_PARAM_POTL_GEN2_TARGET");
-        public bool FastId => ((byte[])Get(CustomKey + "FastID"))[0] != 0;           // tags answer EPC then TID
+        public bool FastId => ((byte[])Get(CustomKey + "FastID"))[0] != 0;        // tags answer EPC then TID
 
         // Frequency bands by region: first channel and channel step in kHz, number of channels.
         public static readonly Dictionary<string, (int Start, int Step, int Count)> Bands = new()

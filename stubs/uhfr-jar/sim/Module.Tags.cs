@@ -42,6 +42,7 @@ namespace sim
             rounds++;
             var emd = (Param("MTR_PARAM_TAG_EMDSECUREREAD") ?? Param("MTR_PARAM_TAG_EMBEDEDDATA")) as Reader.EmbededData_ST;
             var recs = new List<Reader.TAGINFO>();
+            var hops = (int[])Get("MTR_PARAM_FREQUENCY_HOPTABLE");
             var keys = new List<string>();
             foreach (var t in Visible(ants))
             {
@@ -64,15 +65,15 @@ namespace sim
                     AntennaID = (sbyte)t.Ant,
                     PC = Tag.ToBytes(new[] { t.Pc }, 0, 1),
                     CRC = Tag.ToBytes(new[] { t.Crc }, 0, 1),
-                    EpcId = t.Epc,
-                    Epclen = (short)t.Epc.Length,
+                    EpcId = FastId ? t.Epc.Concat(t.Tid).ToArray() : t.Epc,
+                    Epclen = (short)(t.Epc.Length + (FastId ? t.Tid.Length : 0)),
                     EmbededData = data,
                     EmbededDatalen = (short)data.Length,
                     RSSI = t.Rssi,
                     ReadCnt = 1,
-                    // Channels of 500 kHz from 902.75 MHz, one further each round; the phase grows as
-                    // the tag is farther (weaker).
-                    Frequency = 902750 + 500 * (rounds % 50),
+                    // The hop table's channels, one further each round; the phase grows as the tag is
+                    // farther (weaker).
+                    Frequency = hops[rounds % hops.Length],
                     Phase = -2 * t.Rssi % 128,
                     TimeStamp = (int)clock.ElapsedMilliseconds,
                     Temperature = t.Temp ?? 0,

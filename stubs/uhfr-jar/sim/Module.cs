@@ -18,8 +18,8 @@ namespace sim
             Tags = Field.Load();
         }
 
-        // The tags that answer on the given antennas (null: any antenna).
+        // The tags that answer on the given antennas (null: any antenna) with an antenna connected.
         public IEnumerable<Tag> InField(int[] ants) =>
-            Tags.Where(t => !t.Killed && (ants == null || ants.Contains(t.Ant)));
+            Tags.Where(t => !t.Killed && (ants == null || ants.Contains(t.Ant)) && ConnectedAnts.Contains(t.Ant));
     }
 }
