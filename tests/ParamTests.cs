@@ -183,6 +183,9 @@ namespace Uhfr.Tests
             Assert.Equal(E.MtOkErr, r.ParamGet(P.MtrParamTagInvpotl, got));
             Assert.Equal(potls, Of<Reader.SL_TagProtocol>(got)[..2]);
             Assert.Equal(E.MtInvalidPara, r.ParamSet(P.MtrParamTagInvpotl, Arr(new[] { Reader.SL_TagProtocol.SlTagProtocolIpx64 })));
+            Assert.Equal(E.MtOkErr, r.ParamGet(P.MtrParamPotlSupportedprotocols, got));
+            Assert.DoesNotContain(Reader.SL_TagProtocol.SlTagProtocolIpx64, Of<Reader.SL_TagProtocol>(got));
+            Assert.Contains(Reader.SL_TagProtocol.SlTagProtocolGen2, Of<Reader.SL_TagProtocol>(got));
 
             var ip = new Reader.Reader_Ip(r) { Ip = Ascii("10.1.2.3"), Mask = Ascii("255.0.0.0"), Gateway = Ascii("10.0.0.1") };
             Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamReaderIp, ip));
