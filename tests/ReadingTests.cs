@@ -53,7 +53,7 @@ namespace Uhfr.Tests
         {
             Field.Use(TwoTags);
             var r = Connect();
-            Assert.Equal(Ok, r.AsyncStartReadingEx(new[] { 1 }, 1, 0x7F, new byte[] { 0xE2, 0x00, 0x22 }));
+            Assert.Equal(Ok, r.AsyncStartReadingEx(new[] { 1 }, 1, 0x3F, new byte[] { 0xE2, 0x00, 0x22 }));
             var seen = Poll(() =>
             {
                 var cnt = new int[1];

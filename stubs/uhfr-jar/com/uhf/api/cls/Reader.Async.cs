@@ -16,8 +16,8 @@ namespace com.uhf.api.cls
         // Milliseconds of one polled read round unless an IT mode's cycle field sets it.
         const int AsyncCycle = 50;
         // All of TagMetaFlags in an AsyncStartReading option (bit 0 ReadCnt, 1 RSSI, 2 AntennaID,
-        // 3 Frequency, 4 TimeStamp, 5 Res, 6 EmbededData).
-        internal const int AllMeta = 0x7F;
+        // 3 Frequency, 4 TimeStamp, 5 EmbededData).
+        internal const int AllMeta = 0x3F;
 
         // Tags the polled reading read and the app has not fetched yet, and the error it last met.
         readonly List<TAGINFO> asyncTags = new List<TAGINFO>();
@@ -366,7 +366,7 @@ namespace com.uhf.api.cls
 
         static int Meta(TagMetaFlags f) =>
             (f.IsReadCnt ? 1 : 0) | (f.IsRSSI ? 2 : 0) | (f.IsAntennaID ? 4 : 0) | (f.IsFrequency ? 8 : 0)
-            | (f.IsTimestamp ? 16 : 0) | (f.IsEmdData ? 64 : 0);
+            | (f.IsTimestamp ? 16 : 0) | (f.IsEmdData ? 32 : 0);
 
         // One read round on ants with only the TAGINFO fields meta asks for: the tags that answered, or the
         // error the module met (also when an antenna has nothing connected).
@@ -384,8 +384,7 @@ namespace com.uhf.api.cls
                 r.AntennaID = (meta & 4) != 0 ? r.AntennaID : (sbyte)0;
                 r.Frequency = (meta & 8) != 0 ? r.Frequency : 0;
                 r.TimeStamp = (meta & 16) != 0 ? r.TimeStamp : 0;
-                r.Res = (meta & 32) != 0 ? r.Res : new byte[2];
-                (r.EmbededData, r.EmbededDatalen) = (meta & 64) != 0 ? (r.EmbededData, r.EmbededDatalen) : (new byte[0], (short)0);
+                (r.EmbededData, r.EmbededDatalen) = (meta & 32) != 0 ? (r.EmbededData, r.EmbededDatalen) : (new byte[0], (short)0);
             }
             return err;
         }
