@@ -70,7 +70,13 @@ namespace Uhfr.Tests
             }, "E2002222");
             Assert.Equal(new[] { "E2002222" }, seen);
             Assert.Equal(Ok, r.AsyncStopReading());
-            Assert.Equal(Reader.READER_ERR.MtCmdNoTagErr, r.AsyncGetNextTag(new Reader.TAGINFO()));
+            // What the last rounds read can still be fetched; then there is nothing.
+            var left = new int[1];
+            Assert.Equal(Ok, r.AsyncGetTagCount(left));
+            var tag = new Reader.TAGINFO();
+            while (left[0]-- > 0)
+                Assert.Equal(Ok, r.AsyncGetNextTag(tag));
+            Assert.Equal(Reader.READER_ERR.MtCmdNoTagErr, r.AsyncGetNextTag(tag));
             r.CloseReader();
             Assert.Equal(Reader.READER_ERR.MtInvalidReaderHandle, r.AsyncStartReading(new[] { 1 }, 1, 0));
         }
