@@ -53,7 +53,7 @@ namespace Uhfr.Tests
         {
             Field.Use(TwoTags);
             var r = Connect();
-            Assert.Equal(Ok, r.AsyncStartReadingEx(new[] { 1 }, 1, 0x7F, new byte[] { 0xE2, 0x00, 0x22 }));
+            Assert.Equal(Ok, r.AsyncStartReadingEx(new[] { 1 }, 1, 0x3F, new byte[] { 0xE2, 0x00, 0x22 }));
             var seen = Poll(() =>
             {
                 var cnt = new int[1];
@@ -70,7 +70,13 @@ namespace Uhfr.Tests
             }, "E2002222");
             Assert.Equal(new[] { "E2002222" }, seen);
             Assert.Equal(Ok, r.AsyncStopReading());
-            Assert.Equal(Reader.READER_ERR.MtCmdNoTagErr, r.AsyncGetNextTag(new Reader.TAGINFO()));
+            // What the last rounds read can still be fetched; then there is nothing.
+            var left = new int[1];
+            Assert.Equal(Ok, r.AsyncGetTagCount(left));
+            var tag = new Reader.TAGINFO();
+            while (left[0]-- > 0)
+                Assert.Equal(Ok, r.AsyncGetNextTag(tag));
+            Assert.Equal(Reader.READER_ERR.MtCmdNoTagErr, r.AsyncGetNextTag(tag));
             r.CloseReader();
             Assert.Equal(Reader.READER_ERR.MtInvalidReaderHandle, r.AsyncStartReading(new[] { 1 }, 1, 0));
         }
