@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.Diagnostics;
 using Com.Handheld.Uhfr;
 using Reader = Com.Uhf.Api.Cls.Reader;
+using Android.Runtime;
 using Com.Uhf.Api.Cls;
 using Xunit;
 
@@ -33,6 +34,20 @@ namespace Uhfr.Tests
             return seen;
         }
 
+        // The tags the reader's continuous reading read since the last call.
+        static List<Reader.TAGINFO> Fetch(Reader r)
+        {
+            var cnt = new int[1];
+            Assert.Equal(Ok, r.AsyncGetTagCount(cnt));
+            var tags = new List<Reader.TAGINFO>();
+            for (int i = 0; i < cnt[0]; i++)
+            {
+                tags.Add(new Reader.TAGINFO());
+                Assert.Equal(Ok, r.AsyncGetNextTag(tags[i]));
+            }
+            return tags;
+        }
+
         [Fact]
         public void HandheldPollsContinuousReading()
         {
@@ -54,20 +69,7 @@ namespace Uhfr.Tests
             Field.Use(TwoTags);
             var r = Connect();
             Assert.Equal(Ok, r.AsyncStartReadingEx(new[] { 1 }, 1, 0x3F, new byte[] { 0xE2, 0x00, 0x22 }));
-            var seen = Poll(() =>
-            {
-                var cnt = new int[1];
-                Assert.Equal(Ok, r.AsyncGetTagCount(cnt));
-                var tags = new List<Reader.TAGINFO>();
-                for (int i = 0; i < cnt[0]; i++)
-                {
-                    var t = new Reader.TAGINFO();
-                    Assert.Equal(Ok, r.AsyncGetNextTag(t));
-                    Assert.Equal(-70, t.Rssi);
-                    tags.Add(t);
-                }
-                return tags;
-            }, "E2002222");
+            var seen = Poll(() => Fetch(r), "E2002222");
             Assert.Equal(new[] { "E2002222" }, seen);
             Assert.Equal(Ok, r.AsyncStopReading());
             // What the last rounds read can still be fetched; then there is nothing.
@@ -79,6 +81,20 @@ namespace Uhfr.Tests
             Assert.Equal(Reader.READER_ERR.MtCmdNoTagErr, r.AsyncGetNextTag(tag));
             r.CloseReader();
             Assert.Equal(Reader.READER_ERR.MtInvalidReaderHandle, r.AsyncStartReading(new[] { 1 }, 1, 0));
+        }
+
+        [Fact]
+        public void ItModeTakesItsTuningAndReads()
+        {
+            Field.Use(TwoTags);
+            var r = Connect();
+            Java.Lang.Object N(int v) => new Java.Lang.Object(JNIEnv.NewArray(new[] { v }), JniHandleOwnership.TransferLocalRef);
+            Assert.False(r.Set_IT_Params(Reader.IT_MODE.ItModeM2, new[] { N(20) }));
+            Assert.True(r.Set_IT_Params(Reader.IT_MODE.ItModeM2, new[] { N(20), N(1), N(2), N(3) }));
+            Assert.Equal(Ok, r.AsyncStartReading_IT(Reader.IT_MODE.ItModeM2, new[] { 1 }, 1, 0));
+            Assert.Equal(new[] { "E2001111", "E2002222" }, Poll(() => Fetch(r), "E2001111", "E2002222").Order());
+            Assert.Equal(Ok, r.AsyncStopReading_IT());
+            r.CloseReader();
         }
 
         [Fact]

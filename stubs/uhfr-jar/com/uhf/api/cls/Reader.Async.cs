@@ -85,13 +85,15 @@ namespace com.uhf.api.cls
             }
         }
 
-        // Sets the fields of an IT mode, in the order of its list above, from Integers.
+        // Sets the fields of an IT mode, in the order of its list above, from numbers (each an Integer or
+        // an int[] holding one).
         public bool Set_IT_Params(IT_MODE it_mode, object[] objs)
         {
-            if (it_mode == null || objs == null || objs.Length != itFields[it_mode.name()].Length || !objs.All(o => o is int))
+            var vals = objs?.Select(o => o is int[] { Length: 1 } a ? a[0] : o).ToArray();
+            if (it_mode == null || vals == null || vals.Length != itFields[it_mode.name()].Length || !vals.All(o => o is int))
                 return false;
-            for (int i = 0; i < objs.Length; i++)
-                typeof(Reader).GetField(itFields[it_mode.name()][i]).SetValue(this, objs[i]);
+            for (int i = 0; i < vals.Length; i++)
+                typeof(Reader).GetField(itFields[it_mode.name()][i]).SetValue(this, vals[i]);
             return true;
         }
 
