@@ -104,6 +104,15 @@ namespace Uhfr.Tests
                 Assert.Equal(new[] { ("2222", 2), ("BBBB", 2) }, other.Select(t => (Hex(t.EmbededData), (int)t.EmbededDatalen)));
             }
             finally { m.Close(); }
+            // On the Reader: an embedded read set as a parameter fills each inventoried tag's EmbededData.
+            var r = Connect();
+            var cnt = new int[1];
+            var infos = new TAGINFO[4];
+            Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagEmbededdata,
+                new EmbededData_ST(r) { Bank = 3, Startaddr = 1, Bytecnt = 2, Accesspwd = None }));
+            Assert.Equal(READER_ERR.MtOkErr, r.TagInventory(new[] { 1 }, 1, T, infos, cnt));
+            Assert.Equal(new[] { ("2222", 2), ("BBBB", 2) }, infos.Take(cnt[0]).Select(t => (Hex(t.EmbededData), (int)t.EmbededDatalen)));
+            r.CloseReader();
         }
 
         [Fact]
@@ -231,6 +240,15 @@ namespace Uhfr.Tests
             var sels = new MultiTagSelectors_ST(r) { Tagselectorcnt = 1, Tagselectors = new[] { sel } };
             var cnt = new int[1];
             var infos = new TAGINFO[4];
+            var filter = new TagFilter_ST(r) { Bank = 1, Startaddr = 32, Fdata = Hex(Epc1), Flen = 96 };
+            Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagFilter, filter));
+            Assert.Equal(READER_ERR.MtOkErr, r.TagInventory(new[] { 1, 2 }, 2, T, infos, cnt));
+            Assert.Equal(new[] { Epc1 }, Epcs(infos.Take(cnt[0]).ToList()));
+            filter.IsInvert = 1;
+            Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagFilter, filter));
+            Assert.Equal(READER_ERR.MtOkErr, r.TagInventory(new[] { 1, 2 }, 2, T, infos, cnt));
+            Assert.Equal(new[] { Epc2, Epc3 }, Epcs(infos.Take(cnt[0]).ToList()));
+            Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagFilter, null));
             Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagMultiselectors, sels));
             sel.Mask = Hex("A1");
             sels.Tagselectors = new[] { sel };
@@ -244,10 +262,16 @@ namespace Uhfr.Tests
             Assert.Equal(READER_ERR.MtInvalidPara, r.ParamSet(Mtr_Param.MtrParamTagMultiselectors, new MultiTagSelectors_ST(r)));
             // Two tags of one EPC on two antennas: one record, or one an antenna; the last or the highest RSSI.
             r.CloseReader();
-            Field.Use("epc=0001 rssi=-40\nepc=0001 rssi=-70 ant=2\n");
+            Field.Use("epc=0001 tid=A001 rssi=-40\nepc=0001 tid=A002 rssi=-70 ant=2\n");
             Assert.Equal(READER_ERR.MtOkErr, r.InitReader_Notype("/dev/ttyS1", 2));
             Assert.Equal(READER_ERR.MtOkErr, r.TagInventory(new[] { 1, 2 }, 2, T, infos, cnt));
             Assert.Equal((1, 2, -70), (cnt[0], infos[0].ReadCnt, infos[0].Rssi));
+            // Or one for each TID read with it.
+            Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagEmbededdata, new EmbededData_ST(r) { Bank = 2, Bytecnt = 2 }));
+            Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagdataUniquebyemddata, IntArray(1)));
+            Assert.Equal(READER_ERR.MtOkErr, r.TagInventory(new[] { 1, 2 }, 2, T, infos, cnt));
+            Assert.Equal(new[] { "A001", "A002" }, infos.Take(cnt[0]).Select(t => Hex(t.EmbededData)));
+            Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagdataUniquebyemddata, IntArray(0)));
             Assert.Equal(READER_ERR.MtOkErr, r.ParamSet(Mtr_Param.MtrParamTagdataRecordhighestrssi, IntArray(1)));
             Assert.Equal(READER_ERR.MtOkErr, r.TagInventory(new[] { 1, 2 }, 2, T, infos, cnt));
             Assert.Equal((1, -40), (cnt[0], infos[0].Rssi));

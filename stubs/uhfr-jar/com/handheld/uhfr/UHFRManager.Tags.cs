@@ -32,7 +32,7 @@ namespace com.handheld.uhfr
         }
 
         // The filter the ByFilter calls and setInventoryFilter set: all of fdata from bit fstartaddr of fbank.
-        static ApiReader.TagFilter_ST Filter(byte[] fdata, int fbank, int fstartaddr, bool matching) => new ApiReader.TagFilter_ST
+        ApiReader.TagFilter_ST Filter(byte[] fdata, int fbank, int fstartaddr, bool matching) => new ApiReader.TagFilter_ST(reader)
             { bank = fbank, startaddr = fstartaddr, fdata = fdata, flen = (fdata?.Length ?? 0) * 8, isInvert = matching ? 0 : 1 };
 
         ApiReader.READER_ERR ByFilter(byte[] fdata, int fbank, int fstartaddr, bool matching, Func<ApiReader.READER_ERR> op) =>
@@ -62,12 +62,12 @@ namespace com.handheld.uhfr
 
         // With each tag's TID (its first 12 bytes) in EmbededData.
         public List<object> tagEpcTidInventoryByTimer(short readtime) => Inventory(readtime,
-            ApiReader.Mtr_Param.MTR_PARAM_TAG_EMBEDEDDATA, new ApiReader.EmbededData_ST { bank = 2, startaddr = 0, bytecnt = 12 });
+            ApiReader.Mtr_Param.MTR_PARAM_TAG_EMBEDEDDATA, new ApiReader.EmbededData_ST(reader) { bank = 2, startaddr = 0, bytecnt = 12 });
 
         // With bytecnt bytes of each tag's bank from word startaddr on, read with accesspwd, in EmbededData.
         public List<object> tagEpcOtherInventoryByTimer(short readtime, int bank, int startaddr, int bytecnt, byte[] accesspwd) =>
             Inventory(readtime, ApiReader.Mtr_Param.MTR_PARAM_TAG_EMDSECUREREAD,
-                new ApiReader.EmbededData_ST { bank = bank, startaddr = startaddr, bytecnt = bytecnt, accesspwd = accesspwd });
+                new ApiReader.EmbededData_ST(reader) { bank = bank, startaddr = startaddr, bytecnt = bytecnt, accesspwd = accesspwd });
 
         // The timed inventories run to their end before they return, so none is left to stop.
         public bool stopTagInventory() => reader.module != null;

@@ -21,6 +21,8 @@ namespace com.uhf.api.cls
             public byte[] fdata;
             public int flen;
             public int isInvert;
+
+            public TagFilter_ST(Reader r) { }
         }
 
         // The embedded read during inventory: bytecnt bytes of a bank from word address startaddr, with the
@@ -32,6 +34,8 @@ namespace com.uhf.api.cls
             public int startaddr;
             public int bytecnt;
             public byte[] accesspwd;
+
+            public EmbededData_ST(Reader r) { }
         }
 
         static readonly string[] tagParams = { "MTR_PARAM_TAG_FILTER", "MTR_PARAM_TAG_MULTISELECTORS",
