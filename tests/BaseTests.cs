@@ -29,6 +29,10 @@ namespace Uhfr.Tests
             Assert.True(m.Close());
             Assert.False(m.Close());
             Assert.False(UHFRManager.SetBaudrate(115200));
+            // A manager the app makes itself is not connected.
+            var own = new UHFRManager();
+            Assert.Null(own.Hardware);
+            Assert.False(own.Close());
         }
 
         [Fact]
@@ -50,7 +54,13 @@ namespace Uhfr.Tests
             Assert.Equal(Reader.READER_ERR.MtOkErr, Reader.GetDeviceVersion(Port, dv));
             Assert.Equal("1.0.0", dv.HardwareVer);
             Assert.Equal(Reader.READER_ERR.MtOkErr, r.ResetRfidModule());
+            // A reboot brings the module's settings back to their defaults.
+            var q = new Java.Lang.Object(Android.Runtime.JNIEnv.NewArray(new[] { 9 }), Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            Assert.Equal(Reader.READER_ERR.MtOkErr, r.ParamSet(Reader.Mtr_Param.MtrParamPotlGen2Q, q));
             Assert.Equal(Reader.READER_ERR.MtOkErr, Reader.RebootReader(Port));
+            Assert.Equal(Reader.READER_ERR.MtOkErr, r.ParamGet(Reader.Mtr_Param.MtrParamPotlGen2Q, q));
+            Assert.Equal(new[] { 4 }, (int[])Android.Runtime.JNIEnv.GetArray(q.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof(int))!);
+            Assert.Equal(Reader.READER_ERR.MtInvalidReaderHandle, Reader.RebootReader("/dev/ttyS9"));
             r.CloseReader();
             Assert.Null(r.ReaderAddress);
 

@@ -211,6 +211,7 @@ namespace Uhfr.Tests
             Field.Use("");
             var r = Connect();
             Assert.Equal(E.MtOpNotSupported, r.ParamSet(P.MtrParamRfTemperature, Arr(20)));
+            Assert.Equal(E.MtOpNotSupported, r.ParamSet(P.MtrParamRfAntportsVswr, new Reader.AntPortsVSWR(r)));
             Assert.InRange(Get(r, P.MtrParamRfTemperature), 0, 80);
             var dv = new Reader.DeviceVersion(r);
             Assert.Equal(E.MtOkErr, r.ParamGet(P.MtrParamReaderVersion, dv));
@@ -219,6 +220,10 @@ namespace Uhfr.Tests
             var data = new Java.Lang.Object(JNIEnv.NewArray(new byte[64]), JniHandleOwnership.TransferLocalRef);
             Assert.Equal(E.MtOkErr, r.ParamGet(P.MtrParamReaderErrordata, data));
             Assert.Equal(E.MtInvalidPara.Value(), Of<byte>(data)[0]);
+            // The last error is that of the last call that failed, whatever the call.
+            Assert.Equal(E.MtCmdNoTagErr, r.GetTagData(1, '\u0001', 0, 1, new byte[2], new byte[4], 50));
+            Assert.Equal(E.MtOkErr, r.ParamGet(P.MtrParamReaderErrordata, data));
+            Assert.Equal(E.MtCmdNoTagErr.Value(), Of<byte>(data)[0]);
 
             r.ParamSet(P.MtrParamPotlGen2Q, Arr(9));
             Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamPotlGen2Q, new Reader.Default_Param(r) { Isdefault = true }));

@@ -7,7 +7,8 @@ namespace com.handheld.uhfr
         static UHFRManager instance;
         static bool debuggable;
 
-        internal com.uhf.api.cls.Reader reader;
+        // A manager the app makes itself has a reader that is not connected.
+        internal com.uhf.api.cls.Reader reader = new com.uhf.api.cls.Reader();
 
         // The result of the last getInstance.
         public static com.uhf.api.cls.Reader.READER_ERR mErr;

@@ -41,7 +41,7 @@ namespace com.uhf.api.cls
             AsyncStart(ants, antcnt, option, bdata, AsyncCycle);
 
         public READER_ERR AsyncStartReading_IT(IT_MODE it_mode, int[] ants, int antcnt, int option) =>
-            it_mode == null ? READER_ERR.MT_INVALID_PARA : AsyncStart(ants, antcnt, option, null, Cycle(it_mode));
+            it_mode == null ? Result(READER_ERR.MT_INVALID_PARA) : AsyncStart(ants, antcnt, option, null, Cycle(it_mode));
 
         // Reads in the first IT mode.
         public READER_ERR AsyncStartReading_IT_CT(int[] ants, int antcnt, int option) =>
@@ -56,15 +56,15 @@ namespace com.uhf.api.cls
         public READER_ERR AsyncGetTagCount(int[] tagcnt)
         {
             if (module == null)
-                return READER_ERR.MT_INVALID_READER_HANDLE;
+                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
             if (tagcnt == null || tagcnt.Length < 1)
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             lock (asyncTags)
             {
                 var err = asyncErr ?? READER_ERR.MT_OK_ERR;
                 asyncErr = null;
                 tagcnt[0] = asyncTags.Count;
-                return err;
+                return Result(err);
             }
         }
 
@@ -72,13 +72,13 @@ namespace com.uhf.api.cls
         public READER_ERR AsyncGetNextTag(TAGINFO TI)
         {
             if (module == null)
-                return READER_ERR.MT_INVALID_READER_HANDLE;
+                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
             if (TI == null)
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             lock (asyncTags)
             {
                 if (asyncTags.Count == 0)
-                    return READER_ERR.MT_CMD_NO_TAG_ERR;
+                    return Result(READER_ERR.MT_CMD_NO_TAG_ERR);
                 CopyFields(asyncTags[0], TI);
                 asyncTags.RemoveAt(0);
                 return READER_ERR.MT_OK_ERR;
@@ -165,14 +165,14 @@ namespace com.uhf.api.cls
                 return err;
             if (pBRO == null || pBRO.ReadDuration < 0 || pBRO.ReadInterval < 0
                 || pBRO.IsFastRead && (pBRO.FastReadDutyRation < 1 || pBRO.FastReadDutyRation > 100))
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             var trig = pBRO.IsGPITrigger ? pBRO.GpiTrigger : null;
             var type = trig?.TriggerType;
             var on1 = Levels(trig?.GpiTrigger1States);
             var on2 = Levels(trig?.GpiTrigger2States);
             if (pBRO.IsGPITrigger && (type == null || type == GpiTrigger_Type.GPITRIGGER_NONE || on1 == null
                 || on2 == null && type != GpiTrigger_Type.GPITRIGGER_TRI1START_TIMEOUTSTOP || trig.StopTriggerTimeout < 0))
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             // The option is taken as it is now: the app may change its object while the module reads.
             var use = Ants(ants, antcnt);
             int duration = pBRO.ReadDuration;
@@ -293,9 +293,9 @@ namespace com.uhf.api.cls
         public READER_ERR GetGPI(int gpoid, int[] val)
         {
             if (module == null)
-                return READER_ERR.MT_INVALID_READER_HANDLE;
+                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
             if (val == null || val.Length < 1 || module.Gpi(gpoid) < 0)
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             val[0] = module.Gpi(gpoid);
             return READER_ERR.MT_OK_ERR;
         }
@@ -303,16 +303,16 @@ namespace com.uhf.api.cls
         public READER_ERR GetGPIEx(GpiInfo_ST gpist)
         {
             if (module == null)
-                return READER_ERR.MT_INVALID_READER_HANDLE;
+                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
             if (gpist == null)
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             Fill(gpist, module.GpiLevels());
             return READER_ERR.MT_OK_ERR;
         }
 
         public READER_ERR SetGPO(int gpoid, int val) =>
-            module == null ? READER_ERR.MT_INVALID_READER_HANDLE
-            : module.SetGpo(gpoid, val) ? READER_ERR.MT_OK_ERR : READER_ERR.MT_INVALID_PARA;
+            Result(module == null ? READER_ERR.MT_INVALID_READER_HANDLE
+            : module.SetGpo(gpoid, val) ? READER_ERR.MT_OK_ERR : READER_ERR.MT_INVALID_PARA);
 
         public void addReadListener(ReadListener listener) => Add(readListeners, listener);
         public void removeReadListener(ReadListener listener) => Remove(readListeners, listener);
@@ -348,20 +348,20 @@ namespace com.uhf.api.cls
         READER_ERR CheckStart(int[] ants, int antcnt)
         {
             if (module == null)
-                return READER_ERR.MT_INVALID_READER_HANDLE;
+                return Fail(READER_ERR.MT_INVALID_READER_HANDLE, "reader not connected");
             if (Ants(ants, antcnt) == null)
-                return READER_ERR.MT_INVALID_PARA;
-            return module.Reading ? READER_ERR.MT_OP_EXECING : null;
+                return Fail(READER_ERR.MT_INVALID_PARA, "invalid argument");
+            return module.Reading ? Fail(READER_ERR.MT_OP_EXECING, "a read is running") : null;
         }
 
         // Runs body on the module's reading thread.
         READER_ERR Begin(Action<CancellationToken> body) =>
-            module.StartReading(body) ? READER_ERR.MT_OK_ERR : READER_ERR.MT_OP_EXECING;
+            module.StartReading(body) ? READER_ERR.MT_OK_ERR : Fail(READER_ERR.MT_OP_EXECING, "a read is running");
 
         READER_ERR StopThread()
         {
             if (module == null)
-                return READER_ERR.MT_INVALID_READER_HANDLE;
+                return Fail(READER_ERR.MT_INVALID_READER_HANDLE, "reader not connected");
             module.StopReading();
             return READER_ERR.MT_OK_ERR;
         }
@@ -377,7 +377,7 @@ namespace com.uhf.api.cls
             recs = null;
             var m = module;
             if (m != null && ants.Except(m.ConnectedAnts).Any())
-                return READER_ERR.MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS;
+                return Fail(READER_ERR.MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS, "no antenna connected to a port read");
             var err = Inventory(ants, ants.Length, true, out recs);
             foreach (var r in recs ?? new List<TAGINFO>())
             {

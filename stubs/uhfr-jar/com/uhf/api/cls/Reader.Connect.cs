@@ -1,11 +1,16 @@
 // Stand-in for the maker's com.uhf.api.cls.Reader, part: connecting, identifying and resetting the module
 // (JOBS.md 1), and the detail of the last error.
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
 namespace com.uhf.api.cls
 {
     public partial class Reader
     {
         READER_ERR lastErr = READER_ERR.MT_OK_ERR;
         string lastWhy = "";
+        // The connected modules by address, for RebootReader.
+        static readonly Dictionary<string, sim.Module> connected = new Dictionary<string, sim.Module>();
 
         // Records a failure for GetLastDetailError and returns it.
         internal READER_ERR Fail(READER_ERR err, string why)
@@ -14,6 +19,10 @@ namespace com.uhf.api.cls
             lastWhy = why;
             return err;
         }
+
+        // Records a failing result of call (a success passes as it is) and returns it.
+        internal READER_ERR Result(READER_ERR err, [CallerMemberName] string call = "") =>
+            err == READER_ERR.MT_OK_ERR ? err : Fail(err, call + " failed");
 
         public READER_ERR InitReader(string src, Reader_Type rtype)
         {
@@ -35,10 +44,19 @@ namespace com.uhf.api.cls
             if (ants < 1 || ants > MAXANTCNT)
                 return Fail(READER_ERR.MT_INVALID_PARA, "antenna count " + ants + " out of 1.." + MAXANTCNT);
             module = new sim.Module(src) { AntCount = ants };
+            lock (connected)
+                connected[src] = module;
             return READER_ERR.MT_OK_ERR;
         }
 
-        public void CloseReader() { module?.StopReading(); module = null; }
+        public void CloseReader()
+        {
+            module?.StopReading();
+            lock (connected)
+                if (module != null && connected.TryGetValue(module.Address, out var m) && m == module)
+                    connected.Remove(module.Address);
+            module = null;
+        }
 
         public string GetReaderAddress() => module?.Address;
 
@@ -89,8 +107,20 @@ namespace com.uhf.api.cls
             return err;
         }
 
-        public static READER_ERR RebootReader(string readeraddr) =>
-            string.IsNullOrWhiteSpace(readeraddr) ? READER_ERR.MT_INVALID_PARA : READER_ERR.MT_OK_ERR;
+        // A reboot restarts the module connected at readeraddr: a running read stops and its settings go
+        // back to their defaults.
+        public static READER_ERR RebootReader(string readeraddr)
+        {
+            if (string.IsNullOrWhiteSpace(readeraddr))
+                return READER_ERR.MT_INVALID_PARA;
+            sim.Module m;
+            lock (connected)
+                if (!connected.TryGetValue(readeraddr, out m))
+                    return READER_ERR.MT_INVALID_READER_HANDLE;
+            m.StopReading();
+            m.Params.Clear();
+            return READER_ERR.MT_OK_ERR;
+        }
 
         // The common checks before a call to the module: connected, and an object to fill.
         internal READER_ERR Check(object arg)

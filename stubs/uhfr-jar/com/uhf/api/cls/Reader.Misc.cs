@@ -16,7 +16,7 @@ namespace com.uhf.api.cls
         {
             var err = Target(ant, accesspasswd, tagtemp != null, out var tag);
             if (err == READER_ERR.MT_OK_ERR)
-                err = tag.Read(bank, address, wordcnt, Pwd(accesspasswd).Value, out _);
+                err = Result(tag.Read(bank, address, wordcnt, Pwd(accesspasswd).Value, out _));
             if (err == READER_ERR.MT_OK_ERR && tag.Temp == null)
                 err = Fail(READER_ERR.MT_OP_NOT_SUPPORTED, "the tag has no temperature sensor");
             if (err == READER_ERR.MT_OK_ERR)
@@ -32,7 +32,7 @@ namespace com.uhf.api.cls
                 return err;
             var tag = module.Visible(new[] { ant }).FirstOrDefault(t => t.Temp != null);
             if (tag == null)
-                return READER_ERR.MT_CMD_NO_TAG_ERR;
+                return Result(READER_ERR.MT_CMD_NO_TAG_ERR);
             tagled.EpcId = tag.Epc;
             tagled.RSSI = tag.Rssi;
             return READER_ERR.MT_OK_ERR;
@@ -54,7 +54,7 @@ namespace com.uhf.api.cls
                 null => null,
                 _ => new byte[0],
             };
-            return module.Custom(ant, cmdtype.name(), para, CustomRet as byte[]);
+            return Result(module.Custom(ant, cmdtype.name(), para, CustomRet as byte[]));
         }
 
         static byte[] Pwd4(byte[] pwd) => pwd?.Length == 4 ? pwd : new byte[0];
@@ -64,7 +64,7 @@ namespace com.uhf.api.cls
         {
             var type = CustomCmdType.valueOf(cmdtype);
             var err = Check(type);
-            return err != READER_ERR.MT_OK_ERR ? err : module.Custom(ant, type.name(), CustomPara, CustomRet);
+            return err != READER_ERR.MT_OK_ERR ? err : Result(module.Custom(ant, type.name(), CustomPara, CustomRet));
         }
 
         // The card in slot 1 answers the first coslen bytes of cos; cosresp gets its data and status word,
@@ -78,7 +78,7 @@ namespace com.uhf.api.cls
                 return err;
             if (coslen < 0 || coslen > cos.Length || cosresplen == null || cosresplen.Length < 1
                 || cosresp == null || errcode == null || errcode.Length < 1)
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             if (soltid != 1 || !sim.Handheld.On("psam"))
             {
                 errcode[0] = 1;
@@ -86,7 +86,7 @@ namespace com.uhf.api.cls
             }
             var resp = psam.Answer(cos.Take(coslen).ToArray());
             if (resp.Length > cosresp.Length)
-                return READER_ERR.MT_INVALID_PARA;
+                return Result(READER_ERR.MT_INVALID_PARA);
             resp.CopyTo(cosresp, 0);
             cosresplen[0] = resp.Length;
             errcode[0] = 0;
@@ -101,7 +101,7 @@ namespace com.uhf.api.cls
         READER_ERR Store(int address, byte[] data, int datalen, bool save)
         {
             var err = Check(data);
-            return err != READER_ERR.MT_OK_ERR ? err : module.Store(address, data, datalen, save);
+            return err != READER_ERR.MT_OK_ERR ? err : Result(module.Store(address, data, datalen, save), save ? "SaveDataOnReader" : "ReadDataOnReader");
         }
 
         public READER_ERR EraseDataOnReader()

@@ -20,10 +20,10 @@ namespace com.uhf.api.cls
             if (err != READER_ERR.MT_OK_ERR)
                 return err;
             var name = ParamName(key, val);
-            if (name == null || module.Get(name) == null)
-                return Fail(READER_ERR.MT_INVALID_PARA, "no such setting: " + name);
             if (sim.Module.ReadOnly(name))
                 return Fail(READER_ERR.MT_OP_NOT_SUPPORTED, name + " is read only");
+            if (name == null || module.Get(name) == null)
+                return Fail(READER_ERR.MT_INVALID_PARA, "no such setting: " + name);
             if (val is Default_Param d && d.isdefault)
             {
                 module.Params.Remove(name);

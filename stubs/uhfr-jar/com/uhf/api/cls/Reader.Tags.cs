@@ -80,11 +80,11 @@ namespace com.uhf.api.cls
         {
             tag = null;
             if (module == null)
-                return MT_INVALID_READER_HANDLE;
+                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
             if (!argsOk || Ants(new[] { ant }, 1) == null || Pwd(pwd) == null)
-                return MT_INVALID_PARA;
+                return Fail(MT_INVALID_PARA, "invalid argument");
             tag = module.Singulate(ant);
-            return tag == null ? MT_CMD_NO_TAG_ERR : MT_OK_ERR;
+            return tag == null ? Fail(MT_CMD_NO_TAG_ERR, "no tag answered") : MT_OK_ERR;
         }
 
         // Runs one inventory round on the antennas, or gives the error that stops it.
@@ -92,9 +92,9 @@ namespace com.uhf.api.cls
         {
             recs = null;
             if (module == null)
-                return MT_INVALID_READER_HANDLE;
+                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
             if (!argsOk || Ants(ants, antcnt) == null)
-                return MT_INVALID_PARA;
+                return Fail(MT_INVALID_PARA, "invalid argument");
             recs = module.Inventory(Ants(ants, antcnt));
             return MT_OK_ERR;
         }
@@ -125,11 +125,11 @@ namespace com.uhf.api.cls
         public READER_ERR GetNextTag(TAGINFO TI)
         {
             if (module == null)
-                return MT_INVALID_READER_HANDLE;
+                return Result(MT_INVALID_READER_HANDLE);
             if (TI == null)
-                return MT_INVALID_PARA;
+                return Result(MT_INVALID_PARA);
             if (!module.Pending.TryDequeue(out var next))
-                return MT_CMD_NO_TAG_ERR;
+                return Result(MT_CMD_NO_TAG_ERR);
             CopyFields(next, TI);
             return MT_OK_ERR;
         }
@@ -142,7 +142,7 @@ namespace com.uhf.api.cls
                 return err;
             tagcnt[0] = Math.Min(recs.Count, 1);
             if (recs.Count == 0)
-                return MT_CMD_NO_TAG_ERR;
+                return Result(MT_CMD_NO_TAG_ERR);
             CopyFields(recs.OrderByDescending(r => r.RSSI).First(), TI);
             return err;
         }
@@ -173,11 +173,11 @@ namespace com.uhf.api.cls
         public READER_ERR GetNextTag_BaseType(byte[] outbuf)
         {
             if (module == null)
-                return MT_INVALID_READER_HANDLE;
+                return Result(MT_INVALID_READER_HANDLE);
             if (!module.Pending.TryPeek(out var next))
-                return MT_CMD_NO_TAG_ERR;
+                return Result(MT_CMD_NO_TAG_ERR);
             if (outbuf == null || outbuf.Length < BaseType(next).Length)
-                return MT_INVALID_PARA;
+                return Result(MT_INVALID_PARA);
             BaseType(module.Pending.Dequeue()).CopyTo(outbuf, 0);
             return MT_OK_ERR;
         }
@@ -188,7 +188,7 @@ namespace com.uhf.api.cls
             ushort[] w = null;
             var err = Target(ant, accesspasswd, data != null && data.Length >= blkcnt * 2, out var tag);
             if (err == MT_OK_ERR)
-                err = tag.Read(bank, address, blkcnt, Pwd(accesspasswd).Value, out w);
+                err = Result(tag.Read(bank, address, blkcnt, Pwd(accesspasswd).Value, out w));
             if (err == MT_OK_ERR)
                 sim.Tag.ToBytes(w, 0, w.Length).CopyTo(data, 0);
             return err;
@@ -198,21 +198,21 @@ namespace com.uhf.api.cls
         public READER_ERR WriteTagData(int ant, char bank, int address, byte[] data, int datalen, byte[] accesspasswd, short timeout)
         {
             var err = Target(ant, accesspasswd, data != null && datalen > 0 && datalen % 2 == 0 && datalen <= data.Length, out var tag);
-            return err != MT_OK_ERR ? err : tag.Write(bank, address, sim.Tag.ToWords(data[..datalen]), Pwd(accesspasswd).Value);
+            return err != MT_OK_ERR ? err : Result(tag.Write(bank, address, sim.Tag.ToWords(data[..datalen]), Pwd(accesspasswd).Value));
         }
 
         // Writes the first epclen bytes (whole words) of Epc as the EPC; the PC and CRC follow it.
         public READER_ERR WriteTagEpcEx(int ant, byte[] Epc, int epclen, byte[] accesspwd, short timeout)
         {
             var err = Target(ant, accesspwd, Epc != null && epclen > 0 && epclen % 2 == 0 && epclen <= Epc.Length, out var tag);
-            return err != MT_OK_ERR ? err : tag.WriteEpc(Epc[..epclen], Pwd(accesspwd).Value);
+            return err != MT_OK_ERR ? err : Result(tag.WriteEpc(Epc[..epclen], Pwd(accesspwd).Value));
         }
 
         // Sets wordcnt words of a bank from wordaddr on to zero.
         public READER_ERR BlockErase(int ant, int bank, int wordaddr, int wordcnt, byte[] pwd, short timeout)
         {
             var err = Target(ant, pwd, wordcnt > 0, out var tag);
-            return err != MT_OK_ERR ? err : tag.Write(bank, wordaddr, new ushort[wordcnt], Pwd(pwd).Value);
+            return err != MT_OK_ERR ? err : Result(tag.Write(bank, wordaddr, new ushort[wordcnt], Pwd(pwd).Value));
         }
 
         // Locks each object whose Lock_Obj bit is set in lockobjects as the Lock_Type bits in locktypes say
@@ -228,7 +228,7 @@ namespace com.uhf.api.cls
                 int perm = Lock_Type.valueOf(types[i] + "_PERM_LOCK").value(), lk = Lock_Type.valueOf(types[i] + "_LOCK").value();
                 var state = (locktypes & perm) == perm ? sim.LockState.PermaLocked
                     : (locktypes & lk) == lk ? sim.LockState.Locked : sim.LockState.Unlocked;
-                err = tag.Lock(i, state, Pwd(accesspasswd).Value);
+                err = Result(tag.Lock(i, state, Pwd(accesspasswd).Value));
             }
             return err;
         }
@@ -238,21 +238,21 @@ namespace com.uhf.api.cls
         public READER_ERR BlockPermaLock(int ant, int readlock, int startblk, int blkrange, byte[] mask, byte[] pwd, short timeout)
         {
             var err = Target(ant, pwd, mask != null, out var tag);
-            return err != MT_OK_ERR ? err : tag.BlockPermaLock(readlock != 0, startblk, blkrange, mask, Pwd(pwd).Value);
+            return err != MT_OK_ERR ? err : Result(tag.BlockPermaLock(readlock != 0, startblk, blkrange, mask, Pwd(pwd).Value));
         }
 
         // The field holds Gen2 tags only, so no ISO 18000-6B tag answers.
         public READER_ERR Lock180006BTag(int ant, int startblk, int blkcnt, short timeout)
         {
             if (module == null)
-                return MT_INVALID_READER_HANDLE;
-            return Ants(new[] { ant }, 1) == null || startblk < 0 || blkcnt < 1 ? MT_INVALID_PARA : MT_CMD_NO_TAG_ERR;
+                return Result(MT_INVALID_READER_HANDLE);
+            return Result(Ants(new[] { ant }, 1) == null || startblk < 0 || blkcnt < 1 ? MT_INVALID_PARA : MT_CMD_NO_TAG_ERR);
         }
 
         public READER_ERR KillTag(int ant, byte[] killpasswd, short timeout)
         {
             var err = Target(ant, killpasswd, true, out var tag);
-            return err != MT_OK_ERR ? err : tag.Kill(Pwd(killpasswd).Value);
+            return err != MT_OK_ERR ? err : Result(tag.Kill(Pwd(killpasswd).Value));
         }
 
         // ParamSet of the tag parameters (null for the other keys): a null value clears a filter,
@@ -263,7 +263,7 @@ namespace com.uhf.api.cls
             if (!tagParams.Contains(name))
                 return null;
             if (module == null)
-                return MT_INVALID_READER_HANDLE;
+                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
             bool ok = name switch
             {
                 "MTR_PARAM_TAG_FILTER" => val == null || val is TagFilter_ST f && f.bank >= 0 && f.bank <= 3
@@ -277,7 +277,7 @@ namespace com.uhf.api.cls
                 _ => val is int[] a && a.Length > 0 && (a[0] == 0 || a[0] == 1),
             };
             if (!ok)
-                return MT_INVALID_PARA;
+                return Fail(MT_INVALID_PARA, "value not taken for " + name);
             if (val == null)
                 module.Params.Remove(name);
             else
@@ -293,14 +293,14 @@ namespace com.uhf.api.cls
             if (!tagParams.Contains(name))
                 return null;
             if (module == null)
-                return MT_INVALID_READER_HANDLE;
+                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
             module.Params.TryGetValue(name, out var cur);
             if (name.StartsWith("MTR_PARAM_TAGDATA_") && val is int[] a && a.Length > 0)
                 a[0] = cur is int[] c ? c[0] : 0;
             else if (val != null && (cur == null || cur.GetType() == val.GetType()) && !(val is int[]))
                 CopyFields(cur, val);
             else
-                return MT_INVALID_PARA;
+                return Fail(MT_INVALID_PARA, "cannot give " + name + " as " + val?.GetType().Name);
             return MT_OK_ERR;
         }
     }
