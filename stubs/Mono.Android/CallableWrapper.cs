@@ -1,7 +1,8 @@
 // Stand-in for Android's Java interop runtime (Mono.Android): a callable wrapper, the Java-side object
-// of a managed object handed to Java. It implements the stand-in Java interface; a call on it runs the
-// managed method whose [Register(name, signature, ...)] (on a managed interface) matches the Java
-// method, converting Java objects to peers and the result back.
+// of a managed object handed to Java. It implements the stand-in Java interface; a call on it goes, as
+// on Android, through the connector of the managed interface method whose [Register(name, signature,
+// "Get…Handler:Invoker, Assembly")] matches the Java method: the handler's delegate gets the JNI
+// environment, this object's handle and the arguments as JNI values (handles, primitives as they are).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -12,7 +13,7 @@ internal class CallableWrapper : DispatchProxy
     // The Java side of a managed class with no Java interface.
     internal interface INone { }
 
-    static readonly Dictionary<(Type, string), MethodInfo?> targets = new Dictionary<(Type, string), MethodInfo?>();
+    static readonly Dictionary<(Type, string), Delegate?> targets = new Dictionary<(Type, string), Delegate?>();
 
     internal Java.Lang.Object? Target;
 
@@ -40,26 +41,31 @@ internal class CallableWrapper : DispatchProxy
         foreach (var p in parameters)
             sig += JavaVM.DescriptorOf(p.ParameterType);
         sig += ")" + JavaVM.DescriptorOf(javaMethod.ReturnType);
-        var method = Find(target.GetType(), javaMethod.Name, sig)
+        var handler = Find(target.GetType(), javaMethod.Name, sig)
             ?? throw new MissingMethodException("No managed method of " + target.GetType() + " is registered as " + javaMethod.Name + sig);
-        var managedParameters = method.GetParameters();
-        var values = new object?[managedParameters.Length];
-        for (int i = 0; i < values.Length; i++)
-            values[i] = JavaVM.ToManaged(args![i], managedParameters[i].ParameterType);
-        return JavaVM.ToJava(method.Invoke(target, BindingFlags.DoNotWrapExceptions, null, values, null));
+        var values = new object?[parameters.Length + 2];
+        values[0] = IntPtr.Zero;
+        values[1] = JavaVM.ToHandle(this);
+        for (int i = 0; i < parameters.Length; i++)
+            values[i + 2] = parameters[i].ParameterType.IsPrimitive ? args![i] : JavaVM.ToHandle(args![i]);
+        return handler.Method.Invoke(handler.Target, BindingFlags.DoNotWrapExceptions, null, values, null);
     }
 
-    static MethodInfo? Find(Type type, string name, string sig)
+    // The delegate the connector's Get…Handler () gives, for the managed method registered as name + sig.
+    static Delegate? Find(Type type, string name, string sig)
     {
         lock (targets)
         {
             if (targets.TryGetValue((type, name + sig), out var known))
                 return known;
-            MethodInfo? found = null;
+            Delegate? found = null;
             foreach (var i in type.GetInterfaces())
                 foreach (var m in i.GetMethods())
                     if (found == null && m.GetCustomAttribute<RegisterAttribute>(false) is RegisterAttribute r && r.Name == name && r.Signature == sig)
-                        found = m;
+                    {
+                        var connector = r.Connector!.Split(':', 2);
+                        found = (Delegate)Type.GetType(connector[1], true)!.GetMethod(connector[0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, null)!;
+                    }
             targets[(type, name + sig)] = found;
             return found;
         }
