@@ -56,7 +56,7 @@ namespace com.uhf.api.cls
         public READER_ERR AsyncGetTagCount(int[] tagcnt)
         {
             if (module == null)
-                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
+                return Check(this);
             if (tagcnt == null || tagcnt.Length < 1)
                 return Result(READER_ERR.MT_INVALID_PARA);
             lock (asyncTags)
@@ -72,7 +72,7 @@ namespace com.uhf.api.cls
         public READER_ERR AsyncGetNextTag(TAGINFO TI)
         {
             if (module == null)
-                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
+                return Check(this);
             if (TI == null)
                 return Result(READER_ERR.MT_INVALID_PARA);
             lock (asyncTags)
@@ -293,7 +293,7 @@ namespace com.uhf.api.cls
         public READER_ERR GetGPI(int gpoid, int[] val)
         {
             if (module == null)
-                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
+                return Check(this);
             if (val == null || val.Length < 1 || module.Gpi(gpoid) < 0)
                 return Result(READER_ERR.MT_INVALID_PARA);
             val[0] = module.Gpi(gpoid);
@@ -303,7 +303,7 @@ namespace com.uhf.api.cls
         public READER_ERR GetGPIEx(GpiInfo_ST gpist)
         {
             if (module == null)
-                return Result(READER_ERR.MT_INVALID_READER_HANDLE);
+                return Check(this);
             if (gpist == null)
                 return Result(READER_ERR.MT_INVALID_PARA);
             Fill(gpist, module.GpiLevels());
@@ -348,7 +348,7 @@ namespace com.uhf.api.cls
         READER_ERR CheckStart(int[] ants, int antcnt)
         {
             if (module == null)
-                return Fail(READER_ERR.MT_INVALID_READER_HANDLE, "reader not connected");
+                return Check(this);
             if (Ants(ants, antcnt) == null)
                 return Fail(READER_ERR.MT_INVALID_PARA, "invalid argument");
             return module.Reading ? Fail(READER_ERR.MT_OP_EXECING, "a read is running") : null;
@@ -361,7 +361,7 @@ namespace com.uhf.api.cls
         READER_ERR StopThread()
         {
             if (module == null)
-                return Fail(READER_ERR.MT_INVALID_READER_HANDLE, "reader not connected");
+                return Check(this);
             module.StopReading();
             return READER_ERR.MT_OK_ERR;
         }

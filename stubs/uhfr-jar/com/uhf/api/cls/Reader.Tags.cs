@@ -80,7 +80,7 @@ namespace com.uhf.api.cls
         {
             tag = null;
             if (module == null)
-                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
+                return Check(this);
             if (!argsOk || Ants(new[] { ant }, 1) == null || Pwd(pwd) == null)
                 return Fail(MT_INVALID_PARA, "invalid argument");
             tag = module.Singulate(ant);
@@ -92,7 +92,7 @@ namespace com.uhf.api.cls
         {
             recs = null;
             if (module == null)
-                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
+                return Check(this);
             if (!argsOk || Ants(ants, antcnt) == null)
                 return Fail(MT_INVALID_PARA, "invalid argument");
             recs = module.Inventory(Ants(ants, antcnt));
@@ -125,7 +125,7 @@ namespace com.uhf.api.cls
         public READER_ERR GetNextTag(TAGINFO TI)
         {
             if (module == null)
-                return Result(MT_INVALID_READER_HANDLE);
+                return Check(this);
             if (TI == null)
                 return Result(MT_INVALID_PARA);
             if (!module.Pending.TryDequeue(out var next))
@@ -173,7 +173,7 @@ namespace com.uhf.api.cls
         public READER_ERR GetNextTag_BaseType(byte[] outbuf)
         {
             if (module == null)
-                return Result(MT_INVALID_READER_HANDLE);
+                return Check(this);
             if (!module.Pending.TryPeek(out var next))
                 return Result(MT_CMD_NO_TAG_ERR);
             if (outbuf == null || outbuf.Length < BaseType(next).Length)
@@ -245,7 +245,7 @@ namespace com.uhf.api.cls
         public READER_ERR Lock180006BTag(int ant, int startblk, int blkcnt, short timeout)
         {
             if (module == null)
-                return Result(MT_INVALID_READER_HANDLE);
+                return Check(this);
             return Result(Ants(new[] { ant }, 1) == null || startblk < 0 || blkcnt < 1 ? MT_INVALID_PARA : MT_CMD_NO_TAG_ERR);
         }
 
@@ -263,7 +263,7 @@ namespace com.uhf.api.cls
             if (!tagParams.Contains(name))
                 return null;
             if (module == null)
-                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
+                return Check(this);
             bool ok = name switch
             {
                 "MTR_PARAM_TAG_FILTER" => val == null || val is TagFilter_ST f && f.bank >= 0 && f.bank <= 3
@@ -293,7 +293,7 @@ namespace com.uhf.api.cls
             if (!tagParams.Contains(name))
                 return null;
             if (module == null)
-                return Fail(MT_INVALID_READER_HANDLE, "reader not connected");
+                return Check(this);
             module.Params.TryGetValue(name, out var cur);
             if (name.StartsWith("MTR_PARAM_TAGDATA_") && val is int[] a && a.Length > 0)
                 a[0] = cur is int[] c ? c[0] : 0;
