@@ -95,6 +95,7 @@ namespace Uhfr.Tests
             Assert.Equal(new[] { "E2001111", "E2002222" }, Poll(() => Fetch(r), "E2001111", "E2002222").Order());
             Assert.Equal(Ok, r.AsyncStopReading_IT());
             r.CloseReader();
+            Assert.Equal(Reader.READER_ERR.MtInvalidReaderHandle, r.AsyncStartReading_IT(null!, new[] { 1 }, 1, 0));
         }
 
         [Fact]

@@ -41,7 +41,7 @@ namespace com.uhf.api.cls
             AsyncStart(ants, antcnt, option, bdata, AsyncCycle);
 
         public READER_ERR AsyncStartReading_IT(IT_MODE it_mode, int[] ants, int antcnt, int option) =>
-            it_mode == null ? Result(READER_ERR.MT_INVALID_PARA) : AsyncStart(ants, antcnt, option, null, Cycle(it_mode));
+            it_mode == null ? Check(it_mode) : AsyncStart(ants, antcnt, option, null, Cycle(it_mode));
 
         // Reads in the first IT mode.
         public READER_ERR AsyncStartReading_IT_CT(int[] ants, int antcnt, int option) =>
