@@ -37,6 +37,7 @@ namespace Uhfr.Tests
             Assert.Equal(E.MtOkErr, r.ReadTagLED(1, 500, 0, led));
             Assert.Equal(new byte[] { 0xE2, 0, 0, 1 }, led.EpcId);
             Assert.Equal(E.MtCmdNoTagErr, r.ReadTagLED(2, 500, 0, led));
+            Assert.Equal(E.MtInvalidPara, r.ReadTagLED(3, 500, 0, led));
         }
 
         static E Read(Reader r, int bank, out string words)
@@ -108,6 +109,7 @@ namespace Uhfr.Tests
             Assert.Equal(E.MtOkErr, Custom(r, Reader.CustomCmdType.IMPINJM4Qt, "000000000000", ret));
             Assert.Equal(3, ret[0]);
             Assert.Equal(E.MtInvalidPara, Custom(r, Reader.CustomCmdType.IMPINJM4Qt, "0000000000"));
+            Assert.Equal(E.MtInvalidPara, r.CustomCmd_BaseType(3, Reader.CustomCmdType.IMPINJM4Qt.Value(), new byte[6], ret));
             // permalocked blocks stay locked
             Custom(r, Reader.CustomCmdType.ALIENHiggs3BlockPermaLock, "000000000180", ret);
             Custom(r, Reader.CustomCmdType.ALIENHiggs3BlockPermaLock, "000000000140", ret);

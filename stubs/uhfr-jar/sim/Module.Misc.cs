@@ -25,6 +25,8 @@ namespace sim
         // tag with its EAS bit set into ret.
         public E Custom(int ant, string type, byte[] para, byte[] ret)
         {
+            if (ant < 1 || ant > AntCount)
+                return E.MT_INVALID_PARA;
             if (type == "NXP_EASAlarm")
             {
                 var alarm = Visible(new[] { ant }).FirstOrDefault(t => t.Eas);

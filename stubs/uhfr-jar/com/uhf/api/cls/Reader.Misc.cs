@@ -32,7 +32,7 @@ namespace com.uhf.api.cls
                 return err;
             var tag = module.Visible(new[] { ant }).FirstOrDefault(t => t.Temp != null);
             if (tag == null)
-                return Result(READER_ERR.MT_CMD_NO_TAG_ERR);
+                return Result(Ants(new[] { ant }, 1) == null ? READER_ERR.MT_INVALID_PARA : READER_ERR.MT_CMD_NO_TAG_ERR);
             tagled.EpcId = tag.Epc;
             tagled.RSSI = tag.Rssi;
             return READER_ERR.MT_OK_ERR;
