@@ -159,6 +159,11 @@ namespace Uhfr.Tests
             Assert.Equal(Reader.READER_ERR.MtInvalidPara, r.SetGPO(9, 1));
             Assert.Equal(Reader.READER_ERR.MtInvalidPara, r.GetGPI(9, val));
             r.CloseReader();
+            // A closed reader's detail error says why.
+            Assert.Equal(Reader.READER_ERR.MtInvalidReaderHandle, r.SetGPO(2, 1));
+            var ei = new ErrInfo();
+            r.GetLastDetailError(ei);
+            Assert.Equal("reader not connected", ei.Errstr);
         }
 
         static GpiInfo_ST Levels(int gpi, int state) =>

@@ -310,9 +310,8 @@ namespace com.uhf.api.cls
             return READER_ERR.MT_OK_ERR;
         }
 
-        public READER_ERR SetGPO(int gpoid, int val) =>
-            Result(module == null ? READER_ERR.MT_INVALID_READER_HANDLE
-            : module.SetGpo(gpoid, val) ? READER_ERR.MT_OK_ERR : READER_ERR.MT_INVALID_PARA);
+        public READER_ERR SetGPO(int gpoid, int val) => module == null ? Check(this)
+            : Result(module.SetGpo(gpoid, val) ? READER_ERR.MT_OK_ERR : READER_ERR.MT_INVALID_PARA);
 
         public void addReadListener(ReadListener listener) => Add(readListeners, listener);
         public void removeReadListener(ReadListener listener) => Remove(readListeners, listener);
