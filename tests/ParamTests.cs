@@ -93,6 +93,10 @@ namespace Uhfr.Tests
             Assert.Equal(E.MtInvalidPara, r.ParamSet(P.MtrParamFrequencyHoptable, Arr(902750)));
             r.ParamGet(P.MtrParamFrequencyHoptable, table);
             Assert.Equal(new[] { 866900, 865700, 0 }, Of<int>(table)[..3]);
+            Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamFrequencyRegion, new Reader.Default_Param(r) { Isdefault = true }));
+            r.ParamGet(P.MtrParamFrequencyHoptable, table);
+            Assert.Equal(902750, Of<int>(table)[0]);
+            Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamFrequencyRegion, Reader.Region_Conf.RgEu));
             Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamFrequencyRegion, Reader.Region_Conf.RgNa));
             r.ParamGet(P.MtrParamFrequencyHoptable, table);
             Assert.Equal(902750, Of<int>(table)[0]);
@@ -230,6 +234,10 @@ namespace Uhfr.Tests
             Assert.Equal(4, Get(r, P.MtrParamPotlGen2Q));
             Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamPotlGen2Q, new Reader.Default_Param(r) { Val = Arr(7) }));
             Assert.Equal(7, Get(r, P.MtrParamPotlGen2Q));
+            Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamTagdataUniquebyant, new Reader.Default_Param(r) { Val = Arr(1) }));
+            Assert.Equal(1, Get(r, P.MtrParamTagdataUniquebyant));
+            Assert.Equal(E.MtOkErr, r.ParamSet(P.MtrParamTagdataUniquebyant, new Reader.Default_Param(r) { Isdefault = true }));
+            Assert.Equal(0, Get(r, P.MtrParamTagdataUniquebyant));
             r.CloseReader();
 
             Assert.Equal(P.MtrParamCustom, P.ValueOf(P.MtrParamCustom.Value()));

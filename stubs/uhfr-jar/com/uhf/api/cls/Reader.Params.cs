@@ -27,6 +27,8 @@ namespace com.uhf.api.cls
             if (val is Default_Param d && d.isdefault)
             {
                 module.Params.Remove(name);
+                if (name == "MTR_PARAM_FREQUENCY_REGION")
+                    module.Params.Remove("MTR_PARAM_FREQUENCY_HOPTABLE");
                 return READER_ERR.MT_OK_ERR;
             }
             return module.Set(name, ToModule(name, val is Default_Param dv ? dv.val : val))

@@ -256,7 +256,8 @@ namespace com.uhf.api.cls
         }
 
         // ParamSet of the tag parameters (null for the other keys): a null value clears a filter,
-        // selectors or embedded read; the TAGDATA switches take an int[] whose first int is 0 or 1.
+        // selectors or embedded read; the TAGDATA switches take an int[] whose first int is 0 or 1;
+        // a Default_Param sets the key back to its default or to its val.
         internal READER_ERR TagParamSet(Mtr_Param key, object val)
         {
             var name = key?.name();
@@ -264,6 +265,13 @@ namespace com.uhf.api.cls
                 return null;
             if (module == null)
                 return Check(this);
+            if (val is Default_Param { isdefault: true })
+            {
+                module.Params.Remove(name);
+                return MT_OK_ERR;
+            }
+            if (val is Default_Param d)
+                val = d.val;
             bool ok = name switch
             {
                 "MTR_PARAM_TAG_FILTER" => val == null || val is TagFilter_ST f && f.bank >= 0 && f.bank <= 3
