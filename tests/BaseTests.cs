@@ -42,7 +42,7 @@ namespace Uhfr.Tests
             Assert.Equal(Reader.READER_ERR.MtOkErr, r.InitReader(Port, Reader.Reader_Type.ModuleFourAnts));
             Assert.Equal(Port, r.ReaderAddress);
             Assert.False(string.IsNullOrEmpty(Reader.SDKVersion));
-            Assert.False(BuildConfig.Debug);
+            Assert.True(BuildConfig.Debug);
             var hd = new Reader.HardwareDetails(r);
             Assert.Equal(Reader.READER_ERR.MtOkErr, r.GetHardwareDetails(hd));
             Assert.Equal(Reader.Module_Type.ModouleSlr1100, hd.Module);

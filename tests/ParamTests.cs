@@ -153,6 +153,7 @@ namespace Uhfr.Tests
             Assert.All(vswr.Vswrs, v => Assert.True(v.Vswr > 10));
             vswr.Andid = 5;
             Assert.Equal(E.MtInvalidPara, r.ParamGet(P.MtrParamRfAntportsVswr, vswr));
+            Assert.Equal(E.MtInvalidPara, r.ParamGet(P.MtrParamRfAntportsVswr, Arr(new int[50])));
 
             var tags = new Reader.TAGINFO[4];
             var cnt = new int[1];

@@ -3,6 +3,6 @@ namespace com.uhf.api.cls
 {
     public class BuildConfig
     {
-        public static readonly bool DEBUG = false;
+        public static readonly bool DEBUG = true;
     }
 }

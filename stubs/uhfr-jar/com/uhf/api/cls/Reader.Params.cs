@@ -78,7 +78,7 @@ namespace com.uhf.api.cls
                 case int[] a when v is int i && a.Length > 0:
                     a[0] = i;
                     return true;
-                case int[] a when v is int[] t && a.Length >= t.Length:
+                case int[] a when v is int[] t && a.Length >= t.Length && name != "MTR_PARAM_RF_ANTPORTS_VSWR":
                     System.Array.Clear(a);
                     t.CopyTo(a, 0);
                     return true;
