@@ -26,9 +26,9 @@ namespace com.uhf.api.cls
                 return Fail(READER_ERR.MT_INVALID_PARA, "no such setting: " + name);
             if (val is Default_Param d && d.isdefault)
             {
+                // The default goes through the module's rules again: a region brings its own hop table.
                 module.Params.Remove(name);
-                if (name == "MTR_PARAM_FREQUENCY_REGION")
-                    module.Params.Remove("MTR_PARAM_FREQUENCY_HOPTABLE");
+                module.Set(name, module.Get(name));
                 return READER_ERR.MT_OK_ERR;
             }
             return module.Set(name, ToModule(name, val is Default_Param dv ? dv.val : val))
