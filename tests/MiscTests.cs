@@ -5,7 +5,7 @@ using E = Com.Uhf.Api.Cls.Reader.READER_ERR;
 
 namespace Uhfr.Tests
 {
-    // Sensor tags, custom tag commands, PSAM, storage on the reader, firmware and flash commands (JOBS 16-20).
+    // Sensor tags, custom tag commands, PSAM, storage on the reader, firmware and flash commands.
     public class MiscTests
     {
         const string Port = "/dev/ttyS1";

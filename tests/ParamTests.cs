@@ -8,7 +8,7 @@ using P = Com.Uhf.Api.Cls.Reader.Mtr_Param;
 
 namespace Uhfr.Tests
 {
-    // Module settings (JOBS.md 9, 10, 11, 13, 14): RF power, region and hop table, Gen2 and protocol
+    // Module settings: RF power, region and hop table, Gen2 and protocol
     // settings, antennas, the other parameters.
     public class ParamTests
     {

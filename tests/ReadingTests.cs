@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Uhfr.Tests
 {
-    // Continuous reading (polled), background reading with listeners, GPIO and GPI triggers (JOBS.md 3, 4, 15).
+    // Continuous reading (polled), background reading with listeners, GPIO and GPI triggers.
     public class ReadingTests
     {
         const string Port = "/dev/ttyS1";

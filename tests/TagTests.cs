@@ -7,7 +7,7 @@ using static Com.Uhf.Api.Cls.Reader;
 
 namespace Uhfr.Tests
 {
-    // The tag jobs (JOBS.md 2, 5, 6, 7, 8, 12) through UHFRManager and Reader on a field of three tags:
+    // The tag jobs through UHFRManager and Reader on a field of three tags:
     // tag 1 (strongest) has a user bank and both passwords, tag 2 a user bank, tag 3 answers on antenna 2.
     public class TagTests
     {

@@ -1,5 +1,5 @@
 // Stand-in for the maker's com.uhf.api.cls.Reader, part: connecting, identifying and resetting the module
-// (JOBS.md 1), and the detail of the last error.
+// and the detail of the last error.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,4 @@
-// Stand-in for the maker's com.uhf.api.cls.Reader, part: the hex and binary string helpers (JOBS.md 22).
+// Stand-in for the maker's com.uhf.api.cls.Reader, part: the hex and binary string helpers.
 using System;
 
 namespace com.uhf.api.cls
