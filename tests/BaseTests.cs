@@ -6,8 +6,7 @@ using Xunit;
 
 namespace Uhfr.Tests
 {
-    // Jobs 1 (connect, identify, close), 21 (serial port, peripheral power), 22 (hex helpers) and
-    // 23 (result codes and enum mapping).
+    // Connect, identify, close; serial port, peripheral power; hex helpers; result codes and enum mapping.
     public class BaseTests
     {
         const string Port = "/dev/ttyS1";
