@@ -13,7 +13,7 @@ internal class CallableWrapper : DispatchProxy
     // The Java side of a managed class with no Java interface.
     internal interface INone { }
 
-    static readonly Dictionary<(Type, string), Delegate?> targets = new Dictionary<(Type, string), Delegate?>();
+    static readonly Dictionary<(Type, string), Delegate?> handlers = new Dictionary<(Type, string), Delegate?>();
 
     internal Java.Lang.Object? Target;
 
@@ -54,9 +54,9 @@ internal class CallableWrapper : DispatchProxy
     // The delegate the connector's Get…Handler () gives, for the managed method registered as name + sig.
     static Delegate? Find(Type type, string name, string sig)
     {
-        lock (targets)
+        lock (handlers)
         {
-            if (targets.TryGetValue((type, name + sig), out var known))
+            if (handlers.TryGetValue((type, name + sig), out var known))
                 return known;
             Delegate? found = null;
             foreach (var i in type.GetInterfaces())
@@ -66,7 +66,7 @@ internal class CallableWrapper : DispatchProxy
                         var connector = r.Connector!.Split(':', 2);
                         found = (Delegate)Type.GetType(connector[1], true)!.GetMethod(connector[0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, null)!;
                     }
-            targets[(type, name + sig)] = found;
+            handlers[(type, name + sig)] = found;
             return found;
         }
     }
