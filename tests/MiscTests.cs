@@ -88,8 +88,8 @@ namespace Uhfr.Tests
             Assert.Equal("5678", user);
             Read(r, 0, out var kill);
             Assert.Equal("AABB", kill);
-            var tags = new int[1];
-            r.TagInventory_Raw(new[] { 1 }, 1, 500, tags);
+            var cnt = new int[1];
+            r.TagInventory_Raw(new[] { 1 }, 1, 500, cnt);
             var tag = new Reader.TAGINFO();
             r.GetNextTag(tag);
             Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE }, tag.EpcId);
