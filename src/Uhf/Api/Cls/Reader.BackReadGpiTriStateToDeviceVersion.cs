@@ -120,13 +120,13 @@ namespace Com.Uhf.Api.Cls
 				set {
 					// The managed list is marshalled into a new Java int[] held by a local
 					// reference.
-					var __args = JavaArray<int>.ToLocalJniHandle (value);
+					var __v = JavaArray<int>.ToLocalJniHandle (value);
 					try {
-						        _members.InstanceFields.SetValue ("connectedants.[I", this, new JniObjectReference (__args));
+						        _members.InstanceFields.SetValue ("connectedants.[I", this, new JniObjectReference (__v));
 						    } finally {
 						// The field keeps its own reference to the array, so this local reference
 						// is released once the store completes, even if it throws.
-						JNIEnv.DeleteLocalRef (__args);
+						JNIEnv.DeleteLocalRef (__v);
 					}
 				}
 			}
@@ -470,13 +470,13 @@ namespace Com.Uhf.Api.Cls
 				set {
 					// The list is marshalled into a new Java byte[] before it is stored in the
 					// field.
-					var __args = JavaArray<byte>.ToLocalJniHandle (value);
+					var __v = JavaArray<byte>.ToLocalJniHandle (value);
 					try {
-						        _members.InstanceFields.SetValue ("ParamVal.[B", this, new JniObjectReference (__args));
+						        _members.InstanceFields.SetValue ("ParamVal.[B", this, new JniObjectReference (__v));
 						    } finally {
 						// After the store, only the Java field needs the array, so the local
 						// reference is freed.
-						JNIEnv.DeleteLocalRef (__args);
+						JNIEnv.DeleteLocalRef (__v);
 					}
 				}
 			}
