@@ -72,11 +72,11 @@ namespace CN.Pda.Serialport
 			try {
 				// StartCreateInstance allocates the Java object, or a Java callable wrapper when
 				// GetType() is a managed subclass, but does not run its constructor yet.
-				global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle must be attached before FinishCreateInstance, so that any callback
 				// the Java constructor makes into managed code finds this peer. TransferLocalRef
 				// hands the local reference over to be promoted and freed.
-				SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				// Runs the Java no-argument constructor on the object allocated above.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
@@ -101,10 +101,10 @@ namespace CN.Pda.Serialport
 				__args [2] = new global::Java.Interop.JniArgumentValue (flags);
 				// The argument values are passed to the start and the finish steps alike, because
 				// the Java constructor only runs in the finish step.
-				global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(III)V", GetType (), __args);
+				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(III)V", GetType (), __args);
 				// The handle is attached before the constructor runs, so callbacks fired during
 				// construction resolve to this object.
-				SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(III)V", this, __args);
 			} finally {
 			}
