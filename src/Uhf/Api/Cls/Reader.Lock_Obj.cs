@@ -4,10 +4,10 @@ using Java.Interop;
 
 namespace Com.Uhf.Api.Cls {
 	partial class Reader {
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']"
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']"
 		[global::Android.Runtime.Register ("com/uhf/api/cls/Reader$Lock_Obj", DoNotGenerateAcw=true)]
 		public sealed class Lock_Obj : global::Java.Lang.Enum {
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_ACCESS_PASSWD']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_ACCESS_PASSWD']"
 			[Register ("LOCK_OBJECT_ACCESS_PASSWD")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Obj LockObjectAccessPasswd {
 				get {
@@ -18,7 +18,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_BANK1']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_BANK1']"
 			[Register ("LOCK_OBJECT_BANK1")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Obj LockObjectBank1 {
 				get {
@@ -28,7 +28,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_BANK2']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_BANK2']"
 			[Register ("LOCK_OBJECT_BANK2")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Obj LockObjectBank2 {
 				get {
@@ -36,7 +36,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_BANK3']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_BANK3']"
 			[Register ("LOCK_OBJECT_BANK3")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Obj LockObjectBank3 {
 				get {
@@ -44,7 +44,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_KILL_PASSWORD']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/field[@name='LOCK_OBJECT_KILL_PASSWORD']"
 			[Register ("LOCK_OBJECT_KILL_PASSWORD")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Obj LockObjectKillPassword {
 				get {
@@ -87,7 +87,7 @@ namespace Com.Uhf.Api.Cls {
 			static readonly JniPeerMembers _members =
 			    new XAPeerMembers ("com/uhf/api/cls/Reader$Lock_Obj", typeof (Lock_Obj));
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/method[@name='value' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/method[@name='value' and count(parameter)=0]"
 			[Register ("value", "()I", "")]
 			public unsafe int Value ()
 			{
@@ -101,7 +101,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("valueOf", "(Ljava/lang/String;)Lcom/uhf/api/cls/Reader$Lock_Obj;", "")]
 			public static unsafe global::Com.Uhf.Api.Cls.Reader.Lock_Obj ValueOf (string name)
 			{
@@ -125,7 +125,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Obj']/method[@name='values' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Obj']/method[@name='values' and count(parameter)=0]"
 			[Register ("values", "()[Lcom/uhf/api/cls/Reader$Lock_Obj;", "")]
 			public static unsafe global::Com.Uhf.Api.Cls.Reader.Lock_Obj[] Values ()
 			{

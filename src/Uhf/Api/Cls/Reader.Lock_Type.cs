@@ -6,7 +6,7 @@ namespace Com.Uhf.Api.Cls {
 	partial class Reader {
 		[global::Android.Runtime.Register ("com/uhf/api/cls/Reader$Lock_Type", DoNotGenerateAcw=true)]
 		public sealed partial class Lock_Type : global::Java.Lang.Enum {
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_LOCK']"
 			[Register ("ACCESS_PASSWD_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type AccessPasswdLock {
 				get {
@@ -16,7 +16,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_PERM_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_PERM_LOCK']"
 			[Register ("ACCESS_PASSWD_PERM_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type AccessPasswdPermLock {
 				get {
@@ -24,7 +24,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_UNLOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='ACCESS_PASSWD_UNLOCK']"
 			[Register ("ACCESS_PASSWD_UNLOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type AccessPasswdUnlock {
 				get {
@@ -32,7 +32,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK1_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK1_LOCK']"
 			[Register ("BANK1_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank1Lock {
 				get {
@@ -40,7 +40,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK1_PERM_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK1_PERM_LOCK']"
 			[Register ("BANK1_PERM_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank1PermLock {
 				get {
@@ -48,7 +48,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK1_UNLOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK1_UNLOCK']"
 			[Register ("BANK1_UNLOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank1Unlock {
 				get {
@@ -56,7 +56,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK2_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK2_LOCK']"
 			[Register ("BANK2_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank2Lock {
 				get {
@@ -64,7 +64,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK2_PERM_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK2_PERM_LOCK']"
 			[Register ("BANK2_PERM_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank2PermLock {
 				get {
@@ -72,7 +72,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK2_UNLOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK2_UNLOCK']"
 			[Register ("BANK2_UNLOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank2Unlock {
 				get {
@@ -80,7 +80,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK3_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK3_LOCK']"
 			[Register ("BANK3_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank3Lock {
 				get {
@@ -88,7 +88,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK3_PERM_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK3_PERM_LOCK']"
 			[Register ("BANK3_PERM_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank3PermLock {
 				get {
@@ -96,7 +96,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='BANK3_UNLOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='BANK3_UNLOCK']"
 			[Register ("BANK3_UNLOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type Bank3Unlock {
 				get {
@@ -104,7 +104,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_LOCK']"
 			[Register ("KILL_PASSWORD_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type KillPasswordLock {
 				get {
@@ -112,7 +112,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_PERM_LOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_PERM_LOCK']"
 			[Register ("KILL_PASSWORD_PERM_LOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type KillPasswordPermLock {
 				get {
@@ -120,7 +120,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_UNLOCK']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.Lock_Type']/field[@name='KILL_PASSWORD_UNLOCK']"
 			[Register ("KILL_PASSWORD_UNLOCK")]
 			public static global::Com.Uhf.Api.Cls.Reader.Lock_Type KillPasswordUnlock {
 				get {

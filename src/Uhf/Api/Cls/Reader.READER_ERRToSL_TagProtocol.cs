@@ -10,7 +10,7 @@ namespace Com.Uhf.Api.Cls {
 		[global::Android.Runtime.Register ("com/uhf/api/cls/Reader$READER_ERR", DoNotGenerateAcw=true)]
 		public sealed partial class READER_ERR : global::Java.Lang.Enum {
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='M6E_INIT_FAILED']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='M6E_INIT_FAILED']"
 			[Register ("M6E_INIT_FAILED")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR M6eInitFailed {
 				get {
@@ -18,7 +18,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_CMD_FAILED_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_CMD_FAILED_ERR']"
 			[Register ("MT_CMD_FAILED_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtCmdFailedErr {
 				get {
@@ -26,7 +26,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_CMD_NO_TAG_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_CMD_NO_TAG_ERR']"
 			[Register ("MT_CMD_NO_TAG_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtCmdNoTagErr {
 				get {
@@ -34,7 +34,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_BY_FAILED_RESET_MODLUE']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_BY_FAILED_RESET_MODLUE']"
 			[Register ("MT_HARDWARE_ALERT_BY_FAILED_RESET_MODLUE")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertByFailedResetModlue {
 				get {
@@ -42,7 +42,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_HIGH_TEMPERATURE']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_HIGH_TEMPERATURE']"
 			[Register ("MT_HARDWARE_ALERT_ERR_BY_HIGH_TEMPERATURE")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByHighTemperature {
 				get {
@@ -50,7 +50,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_HIGN_RETURN_LOSS']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_HIGN_RETURN_LOSS']"
 			[Register ("MT_HARDWARE_ALERT_ERR_BY_HIGN_RETURN_LOSS")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByHignReturnLoss {
 				get {
@@ -58,7 +58,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS']"
 			[Register ("MT_HARDWARE_ALERT_ERR_BY_NO_ANTENNAS")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByNoAntennas {
 				get {
@@ -66,7 +66,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_READER_DOWN']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_READER_DOWN']"
 			[Register ("MT_HARDWARE_ALERT_ERR_BY_READER_DOWN")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByReaderDown {
 				get {
@@ -74,7 +74,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_TOO_MANY_RESET']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_TOO_MANY_RESET']"
 			[Register ("MT_HARDWARE_ALERT_ERR_BY_TOO_MANY_RESET")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByTooManyReset {
 				get {
@@ -82,7 +82,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_UNKNOWN_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_HARDWARE_ALERT_ERR_BY_UNKNOWN_ERR']"
 			[Register ("MT_HARDWARE_ALERT_ERR_BY_UNKNOWN_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtHardwareAlertErrByUnknownErr {
 				get {
@@ -90,7 +90,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_INTERNAL_DEV_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_INTERNAL_DEV_ERR']"
 			[Register ("MT_INTERNAL_DEV_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtInternalDevErr {
 				get {
@@ -98,7 +98,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_INVALID_PARA']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_INVALID_PARA']"
 			[Register ("MT_INVALID_PARA")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtInvalidPara {
 				get {
@@ -106,7 +106,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_INVALID_READER_HANDLE']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_INVALID_READER_HANDLE']"
 			[Register ("MT_INVALID_READER_HANDLE")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtInvalidReaderHandle {
 				get {
@@ -114,7 +114,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_IO_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_IO_ERR']"
 			[Register ("MT_IO_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtIoErr {
 				get {
@@ -122,7 +122,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_JNI_INVALID_PARA']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_JNI_INVALID_PARA']"
 			[Register ("MT_JNI_INVALID_PARA")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtJniInvalidPara {
 				get {
@@ -130,7 +130,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_M5E_FATAL_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_M5E_FATAL_ERR']"
 			[Register ("MT_M5E_FATAL_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtM5eFatalErr {
 				get {
@@ -138,7 +138,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_MAX_ERR_NUM']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_MAX_ERR_NUM']"
 			[Register ("MT_MAX_ERR_NUM")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtMaxErrNum {
 				get {
@@ -146,7 +146,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_MAX_INT_NUM']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_MAX_INT_NUM']"
 			[Register ("MT_MAX_INT_NUM")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtMaxIntNum {
 				get {
@@ -154,7 +154,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OK_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_OK_ERR']"
 			[Register ("MT_OK_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOkErr {
 				get {
@@ -164,7 +164,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_EXECING']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_EXECING']"
 			[Register ("MT_OP_EXECING")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOpExecing {
 				get {
@@ -172,7 +172,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_INVALID']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_INVALID']"
 			[Register ("MT_OP_INVALID")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOpInvalid {
 				get {
@@ -180,7 +180,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_NOT_SUPPORTED']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_OP_NOT_SUPPORTED']"
 			[Register ("MT_OP_NOT_SUPPORTED")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOpNotSupported {
 				get {
@@ -188,7 +188,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_OTHER_ERR']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_OTHER_ERR']"
 			[Register ("MT_OTHER_ERR")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtOtherErr {
 				get {
@@ -196,7 +196,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_TEST_DEV_FAULT_1']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_TEST_DEV_FAULT_1']"
 			[Register ("MT_TEST_DEV_FAULT_1")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtTestDevFault1 {
 				get {
@@ -204,7 +204,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.READER_ERR']/field[@name='MT_TEST_DEV_FAULT_2']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.READER_ERR']/field[@name='MT_TEST_DEV_FAULT_2']"
 			[Register ("MT_TEST_DEV_FAULT_2")]
 			public static global::Com.Uhf.Api.Cls.Reader.READER_ERR MtTestDevFault2 {
 				get {
@@ -943,7 +943,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_ISO180006B']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_ISO180006B']"
 			[Register ("SL_TAG_PROTOCOL_ISO180006B")]
 			public static global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol SlTagProtocolIso180006b {
 				get {
@@ -951,7 +951,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_ISO180006B_UCODE']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_ISO180006B_UCODE']"
 			[Register ("SL_TAG_PROTOCOL_ISO180006B_UCODE")]
 			public static global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol SlTagProtocolIso180006bUcode {
 				get {
@@ -959,7 +959,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_NONE']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.SL_TagProtocol']/field[@name='SL_TAG_PROTOCOL_NONE']"
 			[Register ("SL_TAG_PROTOCOL_NONE")]
 			public static global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol SlTagProtocolNone {
 				get {
@@ -1001,7 +1001,7 @@ namespace Com.Uhf.Api.Cls {
 			static readonly JniPeerMembers _members =
 			    new XAPeerMembers ("com/uhf/api/cls/Reader$SL_TagProtocol", typeof (SL_TagProtocol));
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='value' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.SL_TagProtocol']/method[@name='value' and count(parameter)=0]"
 			[Register ("value", "()I", "")]
 			public unsafe int Value ()
 			{
@@ -1013,7 +1013,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.SL_TagProtocol']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("valueOf", "(I)Lcom/uhf/api/cls/Reader$SL_TagProtocol;", "")]
 			public static unsafe global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol ValueOf (int value)
 			{
@@ -1028,7 +1028,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.SL_TagProtocol']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("valueOf", "(Ljava/lang/String;)Lcom/uhf/api/cls/Reader$SL_TagProtocol;", "")]
 			public static unsafe global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol ValueOf (string name)
 			{
@@ -1044,7 +1044,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.SL_TagProtocol']/method[@name='values' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.SL_TagProtocol']/method[@name='values' and count(parameter)=0]"
 			[Register ("values", "()[Lcom/uhf/api/cls/Reader$SL_TagProtocol;", "")]
 			public static unsafe global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol[] Values ()
 			{

@@ -4,10 +4,10 @@ using Java.Interop;
 
 namespace Com.Uhf.Api.Cls {
 	partial class Reader {
-		// Metadata.xml XPath class reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']"
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']"
 		[global::Android.Runtime.Register ("com/uhf/api/cls/Reader$TAGINFO", DoNotGenerateAcw=true)]
 		public class TAGINFO : global::Java.Lang.Object, global::Java.Lang.ICloneable {
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='AntennaID']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='AntennaID']"
 			[Register ("AntennaID")]
 			public sbyte AntennaID {
 				get {
@@ -24,7 +24,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='count']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='count']"
 			[Register ("count")]
 			public int Count {
 				get {
@@ -40,7 +40,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='CRC']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='CRC']"
 			[Register ("CRC")]
 			public global::System.Collections.Generic.IList<byte> Crc {
 				get {
@@ -64,7 +64,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='EmbededData']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='EmbededData']"
 			[Register ("EmbededData")]
 			public global::System.Collections.Generic.IList<byte> EmbededData {
 				get {
@@ -84,7 +84,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='EmbededDatalen']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='EmbededDatalen']"
 			[Register ("EmbededDatalen")]
 			public short EmbededDatalen {
 				get {
@@ -99,7 +99,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='EpcId']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='EpcId']"
 			[Register ("EpcId")]
 			public global::System.Collections.Generic.IList<byte> EpcId {
 				get {
@@ -119,7 +119,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='Epclen']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='Epclen']"
 			[Register ("Epclen")]
 			public short Epclen {
 				get {
@@ -134,7 +134,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='Frequency']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='Frequency']"
 			[Register ("Frequency")]
 			public int Frequency {
 				get {
@@ -150,7 +150,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='index']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='index']"
 			[Register ("index")]
 			public int Index {
 				get {
@@ -165,7 +165,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='PC']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='PC']"
 			[Register ("PC")]
 			public global::System.Collections.Generic.IList<byte> Pc {
 				get {
@@ -184,7 +184,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='Phase']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='Phase']"
 			[Register ("Phase")]
 			public int Phase {
 				get {
@@ -199,7 +199,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='protocol']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='protocol']"
 			[Register ("protocol")]
 			public global::Com.Uhf.Api.Cls.Reader.SL_TagProtocol Protocol {
 				get {
@@ -220,7 +220,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='ReadCnt']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='ReadCnt']"
 			[Register ("ReadCnt")]
 			public int ReadCnt {
 				get {
@@ -235,7 +235,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='Res']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='Res']"
 			[Register ("Res")]
 			public global::System.Collections.Generic.IList<byte> Res {
 				get {
@@ -253,7 +253,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='RSSI']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='RSSI']"
 			[Register ("RSSI")]
 			public int Rssi {
 				get {
@@ -268,7 +268,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='Temperature']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='Temperature']"
 			[Register ("Temperature")]
 			public double Temperature {
 				get {
@@ -283,7 +283,7 @@ namespace Com.Uhf.Api.Cls {
 				}
 			}
 
-			// Metadata.xml XPath field reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/field[@name='TimeStamp']"
+			// Metadata.xml XPath field reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/field[@name='TimeStamp']"
 			[Register ("TimeStamp")]
 			public int TimeStamp {
 				get {
@@ -337,7 +337,7 @@ namespace Com.Uhf.Api.Cls {
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification="Explicitly cached to avoid triggering type initialization.")]
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/uhf/api/cls/Reader$TAGINFO", typeof (TAGINFO));
 
-			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/constructor[@name='Reader.TEMPTAGINFO' and count(parameter)=0]"
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/constructor[@name='Reader.TAGINFO' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
 			public unsafe TAGINFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
@@ -394,7 +394,7 @@ namespace Com.Uhf.Api.Cls {
 			}
 #pragma warning restore 0169
 
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.handheld.uhfr']/class[@name='Reader.TEMPTAGINFO']/method[@name='clone' and count(parameter)=0]"
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.uhf.api.cls']/class[@name='Reader.TAGINFO']/method[@name='clone' and count(parameter)=0]"
 			[Register ("clone", "()Ljava/lang/Object;", "GetCloneHandler")]
 			public virtual unsafe global::Java.Lang.Object Clone ()
 			{
