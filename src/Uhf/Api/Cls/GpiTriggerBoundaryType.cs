@@ -105,19 +105,19 @@ namespace Com.Uhf.Api.Cls
         {
             // The Java string is a local reference that must be freed, so it is deleted in the
             // finally block even when the Java call throws.
-            IntPtr intPtr = JNIEnv.NewString(name);
+            IntPtr native_name = JNIEnv.NewString(name);
             try
             {
-                JniArgumentValue* stackalloc__JniArgumentValue = stackalloc JniArgumentValue[1];
-                stackalloc__JniArgumentValue[0] = new JniArgumentValue(intPtr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_name);
                 // Java's valueOf throws for a name that is not a declared constant, and the match
                 // is case-sensitive against the Java names such as "GPITriggerBoundary_None".
-                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTriggerBoundaryType;", stackalloc__JniArgumentValue);
+                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTriggerBoundaryType;", __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.GpiTriggerBoundaryType>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_name);
             }
         }
 

@@ -115,21 +115,21 @@ namespace Com.Uhf.Api.Cls
         {
             // The new Java string must be released whether or not the call succeeds, which is why
             // the delete sits in finally.
-            IntPtr intPtr = JNIEnv.NewString(name);
+            IntPtr native_name = JNIEnv.NewString(name);
             try
             {
                 // One argument slot is allocated on the stack, for the name.
-                JniArgumentValue* stackalloc__JniArgumentValue = stackalloc JniArgumentValue[1];
-                stackalloc__JniArgumentValue[0] = new JniArgumentValue(intPtr);
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_name);
                 // An unknown name makes Java's valueOf throw instead of returning null. Names are
                 // matched case-sensitively against the Java constants, for example
                 // "GPITRIGGER_TRI1START_TRI2STOP".
-                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTrigger_Type;", stackalloc__JniArgumentValue);
+                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTrigger_Type;", __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.GpiTrigger_Type>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_name);
             }
         }
 
