@@ -112,8 +112,8 @@ namespace Com.Uhf.Api.Cls
                 __args[0] = new JniArgumentValue(native_name);
                 // Java's valueOf throws for a name that is not a declared constant, and the match
                 // is case-sensitive against the Java names such as "GPITriggerBoundary_None".
-                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTriggerBoundaryType;", __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.GpiTriggerBoundaryType>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+                global::Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTriggerBoundaryType;", __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.GpiTriggerBoundaryType>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -127,10 +127,10 @@ namespace Com.Uhf.Api.Cls
             try
             {
                 // A null argument pointer is passed because values() takes no parameters.
-                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/uhf/api/cls/GpiTriggerBoundaryType;", null);
+                global::Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/uhf/api/cls/GpiTriggerBoundaryType;", null);
                 // Copies the Java array into a managed array in Java declaration order and takes
                 // ownership of the array's local reference.
-                return (GpiTriggerBoundaryType[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(GpiTriggerBoundaryType));
+                return (GpiTriggerBoundaryType[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(GpiTriggerBoundaryType));
             }
             finally
             {

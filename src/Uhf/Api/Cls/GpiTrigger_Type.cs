@@ -124,8 +124,8 @@ namespace Com.Uhf.Api.Cls
                 // An unknown name makes Java's valueOf throw instead of returning null. Names are
                 // matched case-sensitively against the Java constants, for example
                 // "GPITRIGGER_TRI1START_TRI2STOP".
-                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTrigger_Type;", __args);
-                return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.GpiTrigger_Type>(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
+                global::Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("valueOf.(Ljava/lang/String;)Lcom/uhf/api/cls/GpiTrigger_Type;", __args);
+                return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.GpiTrigger_Type>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -138,10 +138,10 @@ namespace Com.Uhf.Api.Cls
         {
             try
             {
-                global::Java.Interop.JniObjectReference jniObjectReference = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/uhf/api/cls/GpiTrigger_Type;", null);
+                global::Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("values.()[Lcom/uhf/api/cls/GpiTrigger_Type;", null);
                 // The managed array follows Java declaration order, and the Java array's local
                 // reference is taken over and released.
-                return (GpiTrigger_Type[])JNIEnv.GetArray(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef, typeof(GpiTrigger_Type));
+                return (GpiTrigger_Type[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(GpiTrigger_Type));
             }
             finally
             {
