@@ -124,17 +124,17 @@ namespace Com.Uhf.Api.Cls
             {
                 // ToLocalJniHandle yields a JNI local reference to a Java list holding the
                 // contents of value.
-                IntPtr intPtr = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("gpitriboundListener.Ljava/util/List;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gpitriboundListener.Ljava/util/List;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
                     // Once SetValue returns, the Java field holds its own reference. The local one
                     // is then deleted in finally, even if SetValue throws, so repeated assignments
                     // do not fill the local reference table.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -149,14 +149,14 @@ namespace Com.Uhf.Api.Cls
             }
             set
             {
-                IntPtr intPtr = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("gpitriListener.Ljava/util/List;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("gpitriListener.Ljava/util/List;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -719,14 +719,14 @@ namespace Com.Uhf.Api.Cls
             }
             set
             {
-                IntPtr intPtr = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("readExceptionListeners.Ljava/util/List;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("readExceptionListeners.Ljava/util/List;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -741,14 +741,14 @@ namespace Com.Uhf.Api.Cls
             }
             set
             {
-                IntPtr intPtr = JavaList.ToLocalJniHandle(value);
+                IntPtr native_value = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("readListeners.Ljava/util/List;", this, new JniObjectReference(intPtr));
+                    _members.InstanceFields.SetValue("readListeners.Ljava/util/List;", this, new JniObjectReference(native_value));
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
