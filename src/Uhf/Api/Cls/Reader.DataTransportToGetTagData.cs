@@ -528,10 +528,9 @@ namespace Com.Uhf.Api.Cls {
 			IntPtr native_CustomRet = JNIEnv.NewArray (CustomRet);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				// The casts do not change anything. The slots must keep the order ant, cmdtype,
-				// parameters, return buffer.
-				__args [0] = new JniArgumentValue ((int) ant);
-				__args [1] = new JniArgumentValue ((int) cmdtype);
+				// The slots must keep the order ant, cmdtype, parameters, return buffer.
+				__args [0] = new JniArgumentValue (ant);
+				__args [1] = new JniArgumentValue (cmdtype);
 				__args [2] = new JniArgumentValue (native_CustomPara);
 				__args [3] = new JniArgumentValue (native_CustomRet);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("CustomCmd_BaseType.(II[B[B)Lcom/uhf/api/cls/Reader$READER_ERR;", this, __args);
