@@ -28,8 +28,7 @@ namespace Com.Uhf.Api.Cls {
 				// The copy-back must come before DeleteLocalRef. Once the local reference is
 				// deleted, native_buf no longer names the Java array and cannot be read.
 				if (buf != null) {
-					if (buf != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_buf, buf);
+					global::Android.Runtime.JNIEnv.CopyArray (native_buf, buf);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_buf);
 				}
 				if (@out != null) {
@@ -183,8 +182,7 @@ namespace Com.Uhf.Api.Cls {
 				// The copy-back and release only happen for a non-null array, so a null password
 				// goes through without touching any handle.
 				if (killpasswd != null) {
-					if (killpasswd != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_killpasswd, killpasswd);
+					global::Android.Runtime.JNIEnv.CopyArray (native_killpasswd, killpasswd);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_killpasswd);
 				}
 				GC.KeepAlive (killpasswd);
@@ -262,8 +260,7 @@ namespace Com.Uhf.Api.Cls {
 				return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (accesspasswd != null) {
-					if (accesspasswd != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_accesspasswd, accesspasswd);
+					global::Android.Runtime.JNIEnv.CopyArray (native_accesspasswd, accesspasswd);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_accesspasswd);
 				}
 				GC.KeepAlive (accesspasswd);
@@ -401,23 +398,19 @@ namespace Com.Uhf.Api.Cls {
 				// reference. cosresp, cosresplen and errcode carry results, so skipping any copy
 				// would lose that result.
 				if (cos != null) {
-					if (cos != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_cos, cos);
+					global::Android.Runtime.JNIEnv.CopyArray (native_cos, cos);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cos);
 				}
 				if (cosresplen != null) {
-					if (cosresplen != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_cosresplen, cosresplen);
+					global::Android.Runtime.JNIEnv.CopyArray (native_cosresplen, cosresplen);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cosresplen);
 				}
 				if (cosresp != null) {
-					if (cosresp != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_cosresp, cosresp);
+					global::Android.Runtime.JNIEnv.CopyArray (native_cosresp, cosresp);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_cosresp);
 				}
 				if (errcode != null) {
-					if (errcode != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_errcode, errcode);
+					global::Android.Runtime.JNIEnv.CopyArray (native_errcode, errcode);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_errcode);
 				}
 				// All four arrays stay reachable until every copy-back has finished.
@@ -461,8 +454,7 @@ namespace Com.Uhf.Api.Cls {
 				return global::Java.Lang.Object.GetObject<global::Com.Uhf.Api.Cls.Reader.READER_ERR> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (data != null) {
-					if (data != null)
-						global::Android.Runtime.JNIEnv.CopyArray (native_data, data);
+					global::Android.Runtime.JNIEnv.CopyArray (native_data, data);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_data);
 				}
 				GC.KeepAlive (data);
